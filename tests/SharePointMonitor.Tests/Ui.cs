@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SharePointMonitor.Tests
+{
+    /// <summary>
+    /// Drives the program's forms as a user would: the message loop is pumped with DoEvents, private
+    /// members are reached by reflection, and every message box that opens is read and closed.
+    /// </summary>
+    static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+        public static readonly string SettingsFile = Application.StartupPath + "\\sd.sdf";
+        static readonly List<string> messages = new List<string>();
+        static System.Threading.Timer closer;
+
+        static Ui()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            closer = new System.Threading.Timer(_ => CloseMessageBoxes(), null, 100, 100);
+        }
+
+        /// <summary>The texts of the message boxes closed since the last call.</summary>
+        public static List<string> TakeMessages()
+        {
+            lock (messages)
+            {
+                List<string> taken = new List<string>(messages);
+                messages.Clear();
+                return taken;
+            }
+        }
+
+        static void CloseMessageBoxes()
+        {
+            Form[] open;
+            try
+            {
+                open = new Form[Application.OpenForms.Count];
+                ((System.Collections.ICollection)Application.OpenForms).CopyTo(open, 0);
+            }
+            catch (Exception)
+            {
+                return;
+            }
+            foreach (Form box in open)
+            {
+                string text = box is customMessageBox ? ((customMessageBox)box).messageTextBox.Text
+                    : box.GetType().Name == "MessageBoxForm" ? (string)Get(box, "msgbox_text") : null;
+                if (text == null || !box.Visible || box.Tag != null)
+                    continue;
+                box.Tag = "closing";
+                lock (messages)
+                    messages.Add(text);
+                box.BeginInvoke((MethodInvoker)box.Close);
+            }
+        }
+
+        public static object Get(object o, string name)
+        {
+            return o.GetType().GetField(name, Any).GetValue(o);
+        }
+
+        public static T Get<T>(object o, string name)
+        {
+            return (T)Get(o, name);
+        }
+
+        public static void Call(object o, string name, params object[] args)
+        {
+            o.GetType().GetMethod(name, Any).Invoke(o, args);
+        }
+
+        /// <summary>Opens the main window as Program.Main does, with the statics of an earlier one cleared.</summary>
+        public static MainForm1 Start()
+        {
+            MainForm1.firstConnectionStatus = MainForm1.newConnectionStatus = MainForm1.refreshFlag = MainForm1.updateTimerStatus = false;
+            MainForm1 form = new MainForm1();
+            form.Show();
+            return form;
+        }
+
+        /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
+        public static bool Pump(Func<bool> until, int milliseconds = 15000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!until() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return until();
+        }
+
+        /// <summary>Waits for the form's worker threads, which call back into it, then closes it.</summary>
+        public static void Close(MainForm1 form)
+        {
+            Pump(() => !Running(form.ConnectThread) && !Running(form.RefreshThread), 30000);
+            form.Close();
+            form.Dispose();
+            File.Delete(SettingsFile);
+        }
+
+        static bool Running(Thread thread)
+        {
+            return thread != null && thread.IsAlive;
+        }
+    }
+}

@@ -381,9 +381,6 @@ namespace SharePointMonitor
             }
             else
             {
-                // An unreachable IIS namespace also resets spVersionName, overriding any name read
-                // from the registry above.
-                gv_spInfo.spVersionName = "NA";
                 gv_spInfo.iisStatus = "NA";
                 gv_spInfo.iisVersionNumber = "NA";
                 gv_spInfo.iisState = "NA";

@@ -18,6 +18,8 @@ namespace SharePointMonitor.Tests
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
         public static readonly string SettingsFile = Application.StartupPath + "\\sd.sdf";
+        /// <summary>The folder of the host files that the WMI stand-in serves (WMI_HOSTS).</summary>
+        public static readonly string Hosts = Path.Combine(Path.GetTempPath(), "wmi-hosts-" + Guid.NewGuid().ToString("N"));
         static readonly List<string> messages = new List<string>();
         static System.Threading.Timer closer;
 
@@ -26,6 +28,8 @@ namespace SharePointMonitor.Tests
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             closer = new System.Threading.Timer(_ => CloseMessageBoxes(), null, 100, 100);
+            Directory.CreateDirectory(Hosts);
+            Environment.SetEnvironmentVariable("WMI_HOSTS", Hosts);
         }
 
         /// <summary>The texts of the message boxes closed since the last call.</summary>
@@ -79,6 +83,33 @@ namespace SharePointMonitor.Tests
             o.GetType().GetMethod(name, Any).Invoke(o, args);
         }
 
+        /// <summary>Writes the host file of a host with these namespaces (root\cimv2 first).</summary>
+        public static void Host(string name, string user, string password, string cimv2, string iis = null, string registry = null)
+        {
+            File.WriteAllText(Path.Combine(Hosts, name + ".xml"), "<host user='" + user + "' password='" + password + "'>"
+                + "<namespace name='root\\cimv2'>" + cimv2 + "</namespace>"
+                + (iis == null ? "" : "<namespace name='root\\MicrosoftIIsv2'>" + iis + "</namespace>")
+                + (registry == null ? "" : "<namespace name='root\\default'>" + registry + "</namespace>") + "</host>");
+        }
+
+        public static string Text(MainForm1 form, string control)
+        {
+            return Get<Control>(form, control).Text;
+        }
+
+        /// <summary>Starts the program, fills the settings panel as a user would and presses Connect.</summary>
+        public static MainForm1 Connect(string server, string user = "", string password = "")
+        {
+            MainForm1 form = Start();
+            Pump(() => Get<Panel>(form, "SettingsBackPanel").Visible);
+            Get<TextBox>(form, "ServerNameTxtBox").Text = server;
+            Get<TextBox>(form, "UserNameTxtBox").Text = user;
+            Get<TextBox>(form, "PasswordTxtBox").Text = password;
+            Call(form, "ConnectLabel_Click", form, EventArgs.Empty);
+            Pump(() => Text(form, "StatusLabel").StartsWith("Connection "));
+            return form;
+        }
+
         /// <summary>Opens the main window as Program.Main does, with the statics of an earlier one cleared.</summary>
         public static MainForm1 Start()
         {
@@ -92,8 +123,10 @@ namespace SharePointMonitor.Tests
         public static bool Pump(Func<bool> until, int milliseconds = 15000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (!until() && DateTime.Now < end)
+            while (DateTime.Now < end)
             {
+                if (until())
+                    return true;
                 Application.DoEvents();
                 Thread.Sleep(20);
             }

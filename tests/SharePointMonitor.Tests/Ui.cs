@@ -98,13 +98,15 @@ namespace SharePointMonitor.Tests
         }
 
         /// <summary>Starts the program, fills the settings panel as a user would and presses Connect.</summary>
-        public static MainForm1 Connect(string server, string user = "", string password = "")
+        public static MainForm1 Connect(string server, string user = "", string password = "", Action<MainForm1> fill = null)
         {
             MainForm1 form = Start();
             Pump(() => Get<Panel>(form, "SettingsBackPanel").Visible);
             Get<TextBox>(form, "ServerNameTxtBox").Text = server;
             Get<TextBox>(form, "UserNameTxtBox").Text = user;
             Get<TextBox>(form, "PasswordTxtBox").Text = password;
+            if (fill != null)
+                fill(form);
             Call(form, "ConnectLabel_Click", form, EventArgs.Empty);
             Pump(() => Text(form, "StatusLabel").StartsWith("Connection "));
             return form;
@@ -134,12 +136,13 @@ namespace SharePointMonitor.Tests
         }
 
         /// <summary>Waits for the form's worker threads, which call back into it, then closes it.</summary>
-        public static void Close(MainForm1 form)
+        public static void Close(MainForm1 form, bool keepSettings = false)
         {
             Pump(() => !Running(form.ConnectThread) && !Running(form.RefreshThread), 30000);
             form.Close();
             form.Dispose();
-            File.Delete(SettingsFile);
+            if (!keepSettings)
+                File.Delete(SettingsFile);
         }
 
         static bool Running(Thread thread)

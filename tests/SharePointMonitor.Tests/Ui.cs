@@ -27,7 +27,7 @@ namespace SharePointMonitor.Tests
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            closer = new System.Threading.Timer(_ => CloseMessageBoxes(), null, 100, 100);
+            closer = new System.Threading.Timer(_ => { try { CloseMessageBoxes(); } catch (Exception e) { Console.Error.WriteLine(e); } }, null, 100, 100);
             Directory.CreateDirectory(Hosts);
             Environment.SetEnvironmentVariable("WMI_HOSTS", Hosts);
         }

@@ -437,13 +437,13 @@ namespace SharePointMonitor
                 bool statusFlag = false;
                 ArrayList attachArray = new ArrayList();
                 // Each attachment row holds a Label and a PictureBox. The exact-type test keeps
-                // only the Labels, and their Text is what gets attached.
+                // only the Labels, and their Tag, the file's path, is what gets attached.
                 foreach (Control tableControl in this.AttachmentListTable.Controls)
                 {
 
                     if (tableControl.GetType() == typeof(Label))
                     {
-                        attachArray.Add(tableControl.Text.ToString());
+                        attachArray.Add(tableControl.Tag.ToString());
                     }
                 }
                 if (attachArray.Count > 0)
@@ -525,6 +525,7 @@ namespace SharePointMonitor
             AttachmentListTable.RowStyles.Add(new RowStyle(SizeType.Absolute, 20));
             Label lbText = new System.Windows.Forms.Label();
             lbText.Text = attachName;
+            lbText.Tag = attachPath;
             lbText.ForeColor = Color.FromArgb(6, 70, 134);
             lbText.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             lbText.AutoSize = true;

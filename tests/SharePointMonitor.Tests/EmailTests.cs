@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -46,6 +47,27 @@ namespace SharePointMonitor.Tests
             Assert.Contains("To: admin@example.com", mail);
             Assert.Contains("Subject: Sharepoint server running status", mail);
             Assert.Contains("All services running", mail);
+        }
+
+        [Fact]
+        public void AttachedFilesAreSentAndRemovedOnesAreNot()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "dropped.txt"), "dropped");
+            File.WriteAllText(Path.Combine(folder, "report.txt"), "report");
+            EmailForm form = Fill(Environment.GetEnvironmentVariable("SMTP_PORT"), Environment.GetEnvironmentVariable("SMTP_PASSWORD"));
+            Ui.Call(form, "AddEmailRow", new ArrayList { Path.Combine(folder, "dropped.txt") });
+            Ui.Call(form, "AddEmailRow", new ArrayList { Path.Combine(folder, "report.txt") });
+            TableLayoutPanel table = Ui.Get<TableLayoutPanel>(form, "AttachmentListTable");
+            Ui.Call(form, "pb_Click", table.GetControlFromPosition(1, 1), EventArgs.Empty);
+            Ui.Call(form, "Email_SendButton_Click", form, EventArgs.Empty);
+
+            Assert.Equal(new[] { "Mail Sent Successfully" }, Ui.TakeMessages());
+            string mail = File.ReadAllText(Directory.GetFiles(Path.Combine(Maildir, "new")).OrderBy(File.GetLastWriteTimeUtc).Last());
+            Assert.Contains("report.txt", mail);
+            Assert.DoesNotContain("dropped.txt", mail);
+            Directory.Delete(folder, true);
         }
 
         [Fact]

@@ -56,7 +56,7 @@ namespace SharePointMonitor.Tests
         }
 
         [Fact]
-        public void RefreshShowsWhatTheHostHoldsNow()
+        public void RefreshAndAutoRefreshShowWhatTheHostHoldsNow()
         {
             Ui.Host("localhost", "", "", string.Format(Os, 2097152) + Farm, Iis, Registry);
             MainForm1 form = Ui.Connect("localhost");
@@ -67,6 +67,11 @@ namespace SharePointMonitor.Tests
                 Ui.Call(form, "refreshPicBox_Click", form, System.EventArgs.Empty);
                 Assert.True(Ui.Pump(() => Ui.Text(form, "StatusLabel") == "Refresh Success : localhost"));
                 Assert.Equal(":   4 GB", Ui.Text(form, "lbl_FreeMemory"));
+
+                Ui.Pump(() => !form.RefreshThread.IsAlive);
+                Ui.Host("localhost", "", "", string.Format(Os, 6291456) + Farm, Iis, Registry);
+                Ui.Call(form, "RefreshTimer_Tick", form, System.EventArgs.Empty);
+                Assert.True(Ui.Pump(() => Ui.Text(form, "lbl_FreeMemory") == ":   6 GB"));
             }
             finally
             {

@@ -225,10 +225,10 @@ public class QueryClass {
 						spInfo.siteName = lstVal[i].Trim();
 						break;
 					case 1:
-						spInfo.osVersion = lstVal[i].Trim();
+						spInfo.osName = lstVal[i].Trim();
 						break;
 					case 2: 
-						spInfo.osName = lstVal[i].Trim();
+						spInfo.osVersion = lstVal[i].Trim();
 						break;
 					case 3:
 						if(String.Compare(lstVal[i],"NA",true)!=0){

@@ -221,9 +221,9 @@ namespace SharePointMonitor
                     lbl_ProcessorName.Text = ":   NA";
                 }
 
-                if (!string.IsNullOrEmpty(gv_spInfo.osVersion))
+                if (!string.IsNullOrEmpty(gv_spInfo.osName))
                 {
-                    lbl_OSName.Text = stringWidthCalculator(":   " + gv_spInfo.osVersion, lbl_OSName.Font, lbl_OSName.Width - 10);
+                    lbl_OSName.Text = stringWidthCalculator(":   " + gv_spInfo.osName, lbl_OSName.Font, lbl_OSName.Width - 10);
                 }
                 else
                 {
@@ -287,9 +287,9 @@ namespace SharePointMonitor
                 #region Clean the ToolTip Values
 
                 //Assigning the fullvalues to the labels using the tool tip      
-                if (String.Compare(lbl_OSName.Text, ":   " + gv_spInfo.osVersion, true) != 0)
+                if (String.Compare(lbl_OSName.Text, ":   " + gv_spInfo.osName, true) != 0)
                 {
-                    ShowToolTip.SetToolTip(lbl_OSName, gv_spInfo.osVersion);
+                    ShowToolTip.SetToolTip(lbl_OSName, gv_spInfo.osName);
                 }
                 else
                 {

@@ -32,6 +32,7 @@ namespace SharePointMonitor.Tests
                 Assert.Equal("Connection Success : localhost", Ui.Text(form, "StatusLabel"));
                 Assert.True(Ui.Get<Panel>(form, "sysDetailsBackPanel").Visible);
                 Assert.Equal(":   localhost", Ui.Text(form, "lbl_SysName"));
+                Assert.Equal(":   Windows Server 2008 R2", Ui.Text(form, "lbl_OSName"));
                 Assert.Equal(":   127.0.0.1", Ui.Text(form, "lbl_IPAddress"));
                 Assert.Equal(":   8 GB", Ui.Text(form, "lbl_TotalMemory"));
                 Assert.Equal(":   2 GB", Ui.Text(form, "lbl_FreeMemory"));

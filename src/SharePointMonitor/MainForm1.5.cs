@@ -94,8 +94,10 @@ namespace SharePointMonitor
                 CredentialCache mycache = new CredentialCache();
                 Uri mycache_uri = new Uri(pageUrl);
 
-                //Adding the credentials to HTTP Request Credentials
-                mycache.Add(mycache_uri, "Basic", new NetworkCredential(domainName, userName));
+                //Adding the credentials to HTTP Request Credentials; Basic sends the password
+                //readable, so it is offered over HTTPS only
+                if (mycache_uri.Scheme == Uri.UriSchemeHttps)
+                    mycache.Add(mycache_uri, "Basic", new NetworkCredential(domainName, userName));
                 mycache.Add(mycache_uri, "NTLM", new NetworkCredential(domainName, userName));
                 // Clearing the proxy sends the request directly to the server, so the time taken
                 // excludes any system proxy.

@@ -1,7 +1,5 @@
-using System;
+using System.Collections.Generic;
 using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,25 +10,8 @@ namespace SharePointMonitor.Tests
         [Fact]
         public void ResponseTimeChartShowsTheSiteTimeAndZeroWhenItIsDown()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            string site = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
-            probe.Stop();
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add(site);
-            listener.Start();
-            new Thread(() =>
-            {
-                try
-                {
-                    while (true)
-                        listener.GetContext().Response.Close();
-                }
-                catch (Exception)
-                {
-                }
-            }) { IsBackground = true }.Start();
-
+            string site;
+            HttpListener listener = Ui.Serve(out site, c => c.Response.Close());
             Ui.Host("localhost", "", "", string.Format(ConnectTests.Os, 2097152));
             MainForm1 form = Ui.Connect("localhost", "", "", f => Ui.Get<TextBox>(f, "SiteAddressTxtBox").Text = site);
             try
@@ -40,6 +21,34 @@ namespace SharePointMonitor.Tests
                 Assert.NotNull(Ui.Get<PictureBox>(form, "RealTimeChartViewer").Image);
                 listener.Stop();
                 Assert.True(Ui.Pump(() => last.Text == " Last Response Time - 0 ms"));
+            }
+            finally
+            {
+                listener.Close();
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void PlainHttpSiteIsNotSentThePasswordAsBasic()
+        {
+            List<string> authorizations = new List<string>();
+            string site;
+            HttpListener listener = Ui.Serve(out site, c =>
+            {
+                lock (authorizations)
+                    authorizations.Add(c.Request.Headers["Authorization"] ?? "");
+                c.Response.StatusCode = 401;
+                c.Response.AddHeader("WWW-Authenticate", "Basic realm=\"site\"");
+                c.Response.Close();
+            });
+            Ui.Host("localhost", "", "", string.Format(ConnectTests.Os, 2097152));
+            MainForm1 form = Ui.Connect("localhost", "monitor", "s3cret", f => Ui.Get<TextBox>(f, "SiteAddressTxtBox").Text = site);
+            try
+            {
+                Assert.True(Ui.Pump(() => { lock (authorizations) return authorizations.Count >= 2; }, 20000));
+                lock (authorizations)
+                    Assert.DoesNotContain(authorizations, a => a.StartsWith("Basic"));
             }
             finally
             {

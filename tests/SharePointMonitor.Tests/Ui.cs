@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -81,6 +83,30 @@ namespace SharePointMonitor.Tests
         public static void Call(object o, string name, params object[] args)
         {
             o.GetType().GetMethod(name, Any).Invoke(o, args);
+        }
+
+        /// <summary>Serves a site on a free local port, each request answered by the action.</summary>
+        public static HttpListener Serve(out string site, Action<HttpListenerContext> answer)
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            site = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add(site);
+            listener.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                        answer(listener.GetContext());
+                }
+                catch (Exception)
+                {
+                }
+            }) { IsBackground = true }.Start();
+            return listener;
         }
 
         /// <summary>Writes the host file of a host with these namespaces (root\cimv2 first).</summary>

@@ -249,7 +249,6 @@ namespace SharePointMonitor
                 CreateParams cp = base.CreateParams;
                 cp.Style |= 0x00080040;
                 cp.ExStyle |= 0x02000000; // WS_EX_COMPOSITED
-                cp.ExStyle |= 0x00080000; // WS_EX_LAYERED
                 return cp;
             }
         }

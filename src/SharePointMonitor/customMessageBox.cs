@@ -205,7 +205,6 @@ namespace SharePointMonitor
                 CreateParams cp = base.CreateParams;
                 cp.Style |= 0x00000040 | 0x00080000;
                 cp.ExStyle |= (int) 0x02000000L; /* Turn on WS_EX_COMPOSITED */
-                cp.ExStyle |= 0x00080000;  /* WS_EX_LAYERED */
                 return cp;
             }
         }

@@ -288,6 +288,18 @@ namespace SharePointMonitor
         }
 
         /// <summary>
+        /// Swaps the panel's mouse-state paint handler for the one of its latest mouse event, so
+        /// handlers do not pile up as the mouse comes and goes.
+        /// </summary>
+        private void SetStatePaint(Control panel, PaintEventHandler statePaint)
+        {
+            panel.Paint -= mouseDown_Paint;
+            panel.Paint -= mouseLeave_Paint;
+            panel.Paint -= mouseMoveHOver_Paint;
+            panel.Paint += statePaint;
+        }
+
+        /// <summary>
         /// The details view is only available after the first connection. It opens on the host tab,
         /// with hostButtonFlag set and the host label highlighted.
         /// </summary>
@@ -316,48 +328,48 @@ namespace SharePointMonitor
         private void DetailsPicBox_MouseDown(object sender, MouseEventArgs e)
         {
             DetailsPicBox.BackColor = Color.Transparent;
-            detailsMenuPanel.Paint += new PaintEventHandler(mouseDown_Paint);
+            SetStatePaint(detailsMenuPanel, mouseDown_Paint);
         }
 
         private void DetailsPicBox_MouseEnter(object sender, EventArgs e)
         {
             DetailsPicBox.BackColor = Color.FromArgb(122, 171, 203);
             DetailsPicBox.BackColor = Color.Transparent;
-            detailsMenuPanel.Paint += new PaintEventHandler(mouseMoveHOver_Paint);
+            SetStatePaint(detailsMenuPanel, mouseMoveHOver_Paint);
         }
 
         private void DetailsPicBox_MouseLeave(object sender, EventArgs e)
         {
             DetailsPicBox.BackColor = Color.FromArgb(122, 171, 203);
             DetailsPicBox.BackColor = Color.Transparent;
-            detailsMenuPanel.Paint += new PaintEventHandler(mouseLeave_Paint);
+            SetStatePaint(detailsMenuPanel, mouseLeave_Paint);
         }
 
         private void DetailsPicBox_MouseUp(object sender, MouseEventArgs e)
         {
             DetailsPicBox.BackColor = Color.FromArgb(122, 171, 203);
             DetailsPicBox.BackColor = Color.Transparent;
-            detailsMenuPanel.Paint += new PaintEventHandler(mouseLeave_Paint);
+            SetStatePaint(detailsMenuPanel, mouseLeave_Paint);
         }
 
         private void refreshPicBox_MouseDown(object sender, MouseEventArgs e)
         {
             refreshPicBox.BackColor = Color.Transparent;
-            refreshMenuPanel.Paint += new PaintEventHandler(mouseDown_Paint);
+            SetStatePaint(refreshMenuPanel, mouseDown_Paint);
         }
 
         private void refreshPicBox_MouseLeave(object sender, EventArgs e)
         {
             refreshPicBox.BackColor = Color.FromArgb(122, 171, 203);
             refreshPicBox.BackColor = Color.Transparent;
-            refreshMenuPanel.Paint += new PaintEventHandler(mouseLeave_Paint);
+            SetStatePaint(refreshMenuPanel, mouseLeave_Paint);
         }
 
         private void refreshPicBox_MouseEnter(object sender, EventArgs e)
         {
             refreshPicBox.BackColor = Color.FromArgb(122, 171, 203);
             refreshPicBox.BackColor = Color.Transparent;
-            refreshMenuPanel.Paint += new PaintEventHandler(mouseMoveHOver_Paint);
+            SetStatePaint(refreshMenuPanel, mouseMoveHOver_Paint);
         }
 
         private void settingsPicBox_Click(object sender, EventArgs e)
@@ -446,34 +458,34 @@ namespace SharePointMonitor
         {
             refreshPicBox.BackColor = Color.FromArgb(122, 171, 203);
             refreshPicBox.BackColor = Color.Transparent;
-            refreshMenuPanel.Paint += new PaintEventHandler(mouseLeave_Paint);
+            SetStatePaint(refreshMenuPanel, mouseLeave_Paint);
         }
 
         private void settingsPicBox_MouseDown(object sender, MouseEventArgs e)
         {
             settingsPicBox.BackColor = Color.Transparent;
-            SettingsMenuPanel.Paint += new PaintEventHandler(mouseDown_Paint);
+            SetStatePaint(SettingsMenuPanel, mouseDown_Paint);
         }
 
         private void settingsPicBox_MouseEnter(object sender, EventArgs e)
         {
             settingsPicBox.BackColor = Color.FromArgb(122, 171, 203);
             settingsPicBox.BackColor = Color.Transparent;
-            SettingsMenuPanel.Paint += new PaintEventHandler(mouseMoveHOver_Paint);
+            SetStatePaint(SettingsMenuPanel, mouseMoveHOver_Paint);
         }
 
         private void settingsPicBox_MouseLeave(object sender, EventArgs e)
         {
             settingsPicBox.BackColor = Color.FromArgb(122, 171, 203);
             settingsPicBox.BackColor = Color.Transparent;
-            SettingsMenuPanel.Paint += new PaintEventHandler(mouseLeave_Paint);
+            SetStatePaint(SettingsMenuPanel, mouseLeave_Paint);
         }
 
         private void settingsPicBox_MouseUp(object sender, MouseEventArgs e)
         {
             settingsPicBox.BackColor = Color.FromArgb(122, 171, 203);
             settingsPicBox.BackColor = Color.Transparent;
-            SettingsMenuPanel.Paint += new PaintEventHandler(mouseLeave_Paint);
+            SetStatePaint(SettingsMenuPanel, mouseLeave_Paint);
         }
 
         private void forumspicBox_Click(object sender, EventArgs e)
@@ -493,28 +505,28 @@ namespace SharePointMonitor
         private void forumspicBox_MouseDown(object sender, MouseEventArgs e)
         {
             forumspicBox.BackColor = Color.Transparent;
-            forumsMenuPanel.Paint += new PaintEventHandler(mouseDown_Paint);
+            SetStatePaint(forumsMenuPanel, mouseDown_Paint);
         }
 
         private void forumspicBox_MouseEnter(object sender, EventArgs e)
         {
             forumspicBox.BackColor = Color.FromArgb(122, 171, 203);
             forumspicBox.BackColor = Color.Transparent;
-            forumsMenuPanel.Paint += new PaintEventHandler(mouseMoveHOver_Paint);
+            SetStatePaint(forumsMenuPanel, mouseMoveHOver_Paint);
         }
 
         private void forumspicBox_MouseLeave(object sender, EventArgs e)
         {
             forumspicBox.BackColor = Color.FromArgb(122, 171, 203);
             forumspicBox.BackColor = Color.Transparent;
-            forumsMenuPanel.Paint += new PaintEventHandler(mouseLeave_Paint);
+            SetStatePaint(forumsMenuPanel, mouseLeave_Paint);
         }
 
         private void forumspicBox_MouseUp(object sender, MouseEventArgs e)
         {
             forumspicBox.BackColor = Color.FromArgb(122, 171, 203);
             forumspicBox.BackColor = Color.Transparent;
-            forumsMenuPanel.Paint += new PaintEventHandler(mouseLeave_Paint);
+            SetStatePaint(forumsMenuPanel, mouseLeave_Paint);
         }
 
         private void sysDetailsPanel_Paint(object sender, PaintEventArgs e)

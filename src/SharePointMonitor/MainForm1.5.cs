@@ -976,14 +976,14 @@ namespace SharePointMonitor
         void ConnectLabel_MouseDown(object sender, MouseEventArgs e)
         {
             ConnectLabel.BackColor = Color.Transparent;
-            ConnectButtonPanel.Paint += new PaintEventHandler(mouseDown_Paint);
+            SetStatePaint(ConnectButtonPanel, mouseDown_Paint);
         }
 
         void ConnectLabel_MouseEnter(object sender, EventArgs e)
         {
             ConnectLabel.BackColor = (Color.FromArgb(122, 171, 203));
             ConnectLabel.BackColor = Color.Transparent;
-            ConnectButtonPanel.Paint += new PaintEventHandler(mouseMoveHOver_Paint);
+            SetStatePaint(ConnectButtonPanel, mouseMoveHOver_Paint);
         }
 
         void ConnectLabel_MouseLeave(object sender, EventArgs e)
@@ -991,20 +991,20 @@ namespace SharePointMonitor
 
             ConnectLabel.BackColor = (Color.FromArgb(122, 171, 203));
             ConnectLabel.BackColor = Color.Transparent;
-            ConnectButtonPanel.Paint += new PaintEventHandler(mouseLeave_Paint);
+            SetStatePaint(ConnectButtonPanel, mouseLeave_Paint);
         }
 
         void CancelLabel_MouseDown(object sender, MouseEventArgs e)
         {
             CancelLabel.BackColor = Color.Transparent;
-            CancelButtonPanel.Paint += new PaintEventHandler(mouseDown_Paint);
+            SetStatePaint(CancelButtonPanel, mouseDown_Paint);
         }
 
         void CancelLabel_MouseEnter(object sender, EventArgs e)
         {
             CancelLabel.BackColor = (Color.FromArgb(122, 171, 203));
             CancelLabel.BackColor = Color.Transparent;
-            CancelButtonPanel.Paint += new PaintEventHandler(mouseMoveHOver_Paint);
+            SetStatePaint(CancelButtonPanel, mouseMoveHOver_Paint);
         }
         #endregion
 

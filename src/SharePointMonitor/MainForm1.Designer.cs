@@ -13,7 +13,7 @@ namespace SharePointMonitor
             CancelLabel.BackColor = Color.FromArgb(122, 171, 203);
             CancelLabel.BackColor = System.Drawing.Color.Transparent;
 
-            CancelButtonPanel.Paint += new PaintEventHandler(this.mouseLeave_Paint);
+            SetStatePaint(CancelButtonPanel, mouseLeave_Paint);
         }
 
         private void CPUGraphPanel_Paint(object sender, PaintEventArgs e)

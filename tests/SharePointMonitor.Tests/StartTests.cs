@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -21,6 +22,33 @@ namespace SharePointMonitor.Tests
                 Ui.TakeMessages();
                 Ui.Call(form, "DetailsPicBox_Click", form, System.EventArgs.Empty);
                 Assert.Equal(new[] { "Please Connect to a server first" }, Ui.TakeMessages());
+            }
+            finally
+            {
+                Ui.Close(form);
+            }
+        }
+
+        [Fact]
+        public void HoveringMenuIconsAndButtonsKeepsOnePaintHandlerEach()
+        {
+            MainForm1 form = Ui.Start();
+            try
+            {
+                MouseEventArgs press = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+                for (int i = 0; i < 3; i++)
+                {
+                    Ui.Call(form, "DetailsPicBox_MouseEnter", form, EventArgs.Empty);
+                    Ui.Call(form, "DetailsPicBox_MouseDown", form, press);
+                    Ui.Call(form, "DetailsPicBox_MouseLeave", form, EventArgs.Empty);
+                    Ui.Call(form, "ConnectLabel_MouseEnter", form, EventArgs.Empty);
+                    Ui.Call(form, "ConnectLabel_MouseLeave", form, EventArgs.Empty);
+                    Ui.Call(form, "CancelLabel_MouseEnter", form, EventArgs.Empty);
+                    Ui.Call(form, "CancelLabel_MouseLeave", form, EventArgs.Empty);
+                }
+                Assert.Equal(2, Ui.PaintHandlers(Ui.Get<Panel>(form, "detailsMenuPanel")));
+                Assert.Equal(2, Ui.PaintHandlers(Ui.Get<Panel>(form, "ConnectButtonPanel")));
+                Assert.Equal(2, Ui.PaintHandlers(Ui.Get<Panel>(form, "CancelButtonPanel")));
             }
             finally
             {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -107,6 +108,15 @@ namespace SharePointMonitor.Tests
                 }
             }) { IsBackground = true }.Start();
             return listener;
+        }
+
+        /// <summary>The number of handlers on a control's Paint event.</summary>
+        public static int PaintHandlers(Control control)
+        {
+            FieldInfo key = typeof(Control).GetField("PaintEvent", Any) ?? typeof(Control).GetField("EventPaint", Any);
+            EventHandlerList events = (EventHandlerList)typeof(Component).GetProperty("Events", Any).GetValue(control);
+            Delegate handlers = events[key.GetValue(null)];
+            return handlers == null ? 0 : handlers.GetInvocationList().Length;
         }
 
         /// <summary>Writes the host file of a host with these namespaces (root\cimv2 first).</summary>

@@ -377,8 +377,6 @@ namespace SharePointMonitor
                 #region SharePoint Backcolor panel - Environment Panel
 
                 //SP Versioning Details
-                lbl_SPVersionName.Text = ":   " + gv_spInfo.spVersionName;
-
                 lbl_SPStatus.Text = ":   " + svcStatusToCompare;
 
                 lbl_SPVersionNumber.Text = ":   " + gv_spInfo.spVersionNumber;

@@ -464,8 +464,11 @@ namespace SharePointMonitor
                 {
                     Int16 x = 0;
                     // The table is emptied and rebuilt on every refresh, so it always matches the
-                    // latest directory list.
-                    DirectoryListTable.Controls.Clear();
+                    // latest directory list. Disposing an old label also takes it out of the table,
+                    // and the row styles start again too.
+                    while (DirectoryListTable.Controls.Count > 0)
+                        DirectoryListTable.Controls[0].Dispose();
+                    DirectoryListTable.RowStyles.Clear();
                     DirectoryListTable.Refresh();
                     // Layout is suspended and the table hidden while labels are rebuilt, so it
                     // does not re-lay out and repaint once per row. ResumeLayout(true) at 485 and
@@ -479,8 +482,9 @@ namespace SharePointMonitor
                     DirectoryListTable.Size = new Size(260, 0);
                     DirectoryListTable.RowStyles.Add(new RowStyle(SizeType.Absolute, 19F));
 
-                    //Now For putting the values present in the arraylist into the table Panel
-                    if (gv_spInfo.iisWebDirectory.Count > 1)
+                    //Now For putting the values present in the arraylist into the table Panel; the
+                    //"NA" entry left when IIS cannot be queried shows as "Not Available"
+                    if (gv_spInfo.iisWebDirectory.Count > 0 && !gv_spInfo.iisWebDirectory.Contains("NA"))
                     {
                         foreach (String SingleDir in gv_spInfo.iisWebDirectory)
                         {

@@ -64,10 +64,15 @@ namespace SharePointMonitor.Tests
             try
             {
                 Ui.Pump(() => !form.ConnectThread.IsAlive);
+                TableLayoutPanel directories = Ui.Get<TableLayoutPanel>(form, "DirectoryListTable");
+                Control oldDirectory = directories.Controls[0];
+                int rowStyles = directories.RowStyles.Count;
                 Ui.Host("localhost", "", "", string.Format(Os, 4194304) + Farm, Iis, Registry);
                 Ui.Call(form, "refreshPicBox_Click", form, System.EventArgs.Empty);
                 Assert.True(Ui.Pump(() => Ui.Text(form, "StatusLabel") == "Refresh Success : localhost"));
                 Assert.Equal(":   4 GB", Ui.Text(form, "lbl_FreeMemory"));
+                Assert.True(oldDirectory.IsDisposed);
+                Assert.Equal(rowStyles, directories.RowStyles.Count);
 
                 Ui.Pump(() => !form.RefreshThread.IsAlive);
                 Ui.Host("localhost", "", "", string.Format(Os, 6291456) + Farm, Iis, Registry);

@@ -751,8 +751,8 @@ namespace SharePointMonitor
         private void DrawDialMeter(WinChartViewer chartViewer, double usageValue, int WarValue, int CricValue)
         {
 
-            // Create an AngularMeter object the size of the CPU chart viewer with a gradient background
-            AngularMeter m = new AngularMeter(CPUChartViewer.Width, CPUChartViewer.Height, (int)Color.Red.ToArgb());
+            // Create an AngularMeter object the size of the chart viewer with a gradient background
+            AngularMeter m = new AngularMeter(chartViewer.Width, chartViewer.Height, (int)Color.Red.ToArgb());
             m.setBackground(m.gradientColor(0, -3, 0, m.getHeight() + 6, 0xa7daed, 0xfbfcfe));
             int meterLabelSize;
             int tempChartWidth = chartViewer.Width - 4;

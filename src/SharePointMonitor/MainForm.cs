@@ -214,7 +214,7 @@ namespace SharePointMonitor
 
         private void SettingsPanel_Paint(object sender, PaintEventArgs e)
         {
-            LinearGradientBrush gb = new LinearGradientBrush(new Point(0, 0), new Point(0, SettingsPanel.Height), Color.FromArgb(sampleSize, 234, 234), Color.White);
+            LinearGradientBrush gb = new LinearGradientBrush(new Point(0, 0), new Point(0, SettingsPanel.Height), Color.FromArgb(240, 234, 234), Color.White);
             Pen borderPen = new Pen(Color.LightGray);
             DrawRoundedRectangle(e.Graphics, SettingsPanel.ClientRectangle, 7, borderPen, gb);
 
@@ -236,7 +236,7 @@ namespace SharePointMonitor
 
         private void SettingsGuidePanel_Paint(object sender, PaintEventArgs e)
         {
-            LinearGradientBrush gb = new LinearGradientBrush(new Point(0, 0), new Point(0, SettingsGuidePanel.Height), Color.FromArgb(sampleSize, 234, 234), Color.FromArgb(sampleSize, 234, 234));
+            LinearGradientBrush gb = new LinearGradientBrush(new Point(0, 0), new Point(0, SettingsGuidePanel.Height), Color.FromArgb(240, 234, 234), Color.FromArgb(240, 234, 234));
             Pen borderPen = new Pen(Color.FromArgb(30, 72, 96));
 
             DrawRoundedRectangle(e.Graphics, SettingsGuidePanel.ClientRectangle, 7, borderPen, gb);

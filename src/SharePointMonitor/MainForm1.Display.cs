@@ -88,7 +88,7 @@ namespace SharePointMonitor
                 //-------------------------------------------------------
                 spWebReqObj = (HttpWebRequest)HttpWebRequest.Create(pageUrl); ;
                 // The stopwatch starts after the request object exists, so the time covers
-                // credential setup plus GetResponse. It stops at 110, once the status line and
+                // credential setup plus GetResponse. It stops once the status line and
                 // headers arrive, so reading the body below is never counted.
                 spStopWatch.Start();
                 CredentialCache mycache = new CredentialCache();
@@ -213,7 +213,7 @@ namespace SharePointMonitor
                 if (!string.IsNullOrEmpty(gv_spInfo.cpuDet.nameCPU[0]))
                 {
                     // Every pair of spaces is deleted, so four spaces vanish and three leave one.
-                    // The cleaned name is written back, so the tooltip check at 269 compares
+                    // The cleaned name is written back, so the tooltip check below compares
                     // against the same text.
                     gv_spInfo.cpuDet.nameCPU[0] = gv_spInfo.cpuDet.nameCPU[0].Replace("  ", "");
                     lbl_ProcessorName.Text = stringWidthCalculator(":   " + gv_spInfo.cpuDet.nameCPU[0], lbl_ProcessorName.Font, lbl_ProcessorName.Width - 10);
@@ -471,8 +471,8 @@ namespace SharePointMonitor
                     DirectoryListTable.RowStyles.Clear();
                     DirectoryListTable.Refresh();
                     // Layout is suspended and the table hidden while labels are rebuilt, so it
-                    // does not re-lay out and repaint once per row. ResumeLayout(true) at 485 and
-                    // Show at 486 close this.
+                    // does not re-lay out and repaint once per row. ResumeLayout(true) and Show
+                    // below close this.
                     DirectoryListTable.SuspendLayout();
                     DirectoryListTable.Hide();
                     DirectoryListTable.Location = new System.Drawing.Point(0, 0);

@@ -11,9 +11,9 @@ namespace SharePointMonitor
         private SPSiteInfo gv_spInfo = new SPSiteInfo();
         private ConnectionDetails newConnection = new ConnectionDetails();
         public bool iisConnectFlag = false;
-        private DateTime[] timeStamps = new DateTime[240];
-        private DateTime[] timeStampsB = new DateTime[240];
-        private double[] dataSeriesA = new double[240];
+        private DateTime[] timeStamps = new DateTime[sampleSize];
+        private DateTime[] timeStampsB = new DateTime[sampleSize];
+        private double[] dataSeriesA = new double[sampleSize];
         private DateTime nextDataTime = DateTime.Now;
 
         public MainForm1()
@@ -539,9 +539,7 @@ namespace SharePointMonitor
             Region csPathRegion = new Region(borderGrph);
 
             Brush myBrush = new SolidBrush(Color.FromArgb(126, 195, 226));
-            // A three-int Color.FromArgb takes red, green and blue. sampleSize is used as red, so
-            // it must stay within 0 to 255 or the call throws.
-            System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, sysDetailsPanel.Height), Color.FromArgb(sampleSize, 234, 234), Color.White);
+            System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, sysDetailsPanel.Height), Color.FromArgb(240, 234, 234), Color.White);
             e.Graphics.FillPath(linBrush, myGrph);
             e.Graphics.DrawPath(new Pen(Color.LightGray), myGrph);
             sysDetailsPanel.Region = csPathRegion;
@@ -556,7 +554,7 @@ namespace SharePointMonitor
             Region csPathRegion = new Region(borderGrph);
 
             Brush myBrush = new SolidBrush(Color.FromArgb(126, 195, 226));
-            System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, DashBoardDetailsPanel.Height), Color.FromArgb(sampleSize, 234, 234), Color.White);
+            System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, DashBoardDetailsPanel.Height), Color.FromArgb(240, 234, 234), Color.White);
             e.Graphics.FillPath(linBrush, myGrph);
             e.Graphics.DrawPath(new Pen(Color.LightGray), myGrph);
             DashBoardDetailsPanel.Region = csPathRegion;
@@ -570,7 +568,7 @@ namespace SharePointMonitor
             Region csPathRegion = new Region(borderGrph);
 
             Brush myBrush = new SolidBrush(Color.FromArgb(126, 195, 226));
-            System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, SQLDetailsPanel.Height), Color.FromArgb(sampleSize, 234, 234), Color.White);
+            System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, SQLDetailsPanel.Height), Color.FromArgb(240, 234, 234), Color.White);
             e.Graphics.FillPath(linBrush, myGrph);
             e.Graphics.DrawPath(new Pen(Color.LightGray), myGrph);
             SQLDetailsPanel.Region = csPathRegion;
@@ -584,7 +582,7 @@ namespace SharePointMonitor
             Region csPathRegion = new Region(borderGrph);
 
             Brush myBrush = new SolidBrush(Color.FromArgb(126, 195, 226));
-            System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, SharePointPanel.Height), Color.FromArgb(sampleSize, 234, 234), Color.White);
+            System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, SharePointPanel.Height), Color.FromArgb(240, 234, 234), Color.White);
             e.Graphics.FillPath(linBrush, myGrph);
             e.Graphics.DrawPath(new Pen(Color.LightGray), myGrph);
             SharePointPanel.Region = csPathRegion;
@@ -598,7 +596,7 @@ namespace SharePointMonitor
             Region csPathRegion = new Region(borderGrph);
 
             Brush myBrush = new SolidBrush(Color.FromArgb(126, 195, 226));
-            System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, IISDetailsPanel.Height), Color.FromArgb(sampleSize, 234, 234), Color.White);
+            System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, IISDetailsPanel.Height), Color.FromArgb(240, 234, 234), Color.White);
             e.Graphics.FillPath(linBrush, myGrph);
             e.Graphics.DrawPath(new Pen(Color.LightGray), myGrph);
             IISDetailsPanel.Region = csPathRegion;
@@ -612,7 +610,7 @@ namespace SharePointMonitor
             Region csPathRegion = new Region(borderGrph);
 
             Brush myBrush = new SolidBrush(Color.FromArgb(126, 195, 226));
-            System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, DirectoryBackListPanel.Height), Color.FromArgb(sampleSize, 234, 234), Color.White);
+            System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, DirectoryBackListPanel.Height), Color.FromArgb(240, 234, 234), Color.White);
             e.Graphics.FillPath(linBrush, myGrph);
             e.Graphics.DrawPath(new Pen(Color.LightGray), myGrph);
             DirectoryBackListPanel.Region = csPathRegion;

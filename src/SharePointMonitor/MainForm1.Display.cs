@@ -41,7 +41,7 @@ namespace SharePointMonitor
             StreamReader spReaderObj = null;
             Stopwatch spStopWatch = new Stopwatch();
             System.Net.CookieContainer spCookies = new CookieContainer();
-            String pageUrl, userName, domainName;
+            String pageUrl, userName, passWord;
 
 
             //-------------------------------------------------------
@@ -49,23 +49,23 @@ namespace SharePointMonitor
             //-------------------------------------------------------
             if (!string.IsNullOrEmpty(serverSettingsValue[2]))
             {
-                domainName = serverSettingsValue[2].ToString();
-            }
-            else
-            {
-                domainName = "";
-            }
-            if (!string.IsNullOrEmpty(serverSettingsValue[3]))
-            {
-                userName = serverSettingsValue[3].ToString();
+                userName = serverSettingsValue[2];
             }
             else
             {
                 userName = "";
             }
+            if (!string.IsNullOrEmpty(serverSettingsValue[3]))
+            {
+                passWord = serverSettingsValue[3];
+            }
+            else
+            {
+                passWord = "";
+            }
             if (!string.IsNullOrEmpty(serverSettingsValue[4]) && serverSettingsValue[4] != "" && serverSettingsValue[4] != "Ex.  http://servername/home.aspx")
             {
-                pageUrl = serverSettingsValue[4].ToString();
+                pageUrl = serverSettingsValue[4];
             }
             else
             {
@@ -86,7 +86,7 @@ namespace SharePointMonitor
                 //-------------------------------------------------------
                 // set webRqeuest and webResponse Objects
                 //-------------------------------------------------------
-                spWebReqObj = (HttpWebRequest)HttpWebRequest.Create(pageUrl); ;
+                spWebReqObj = (HttpWebRequest)HttpWebRequest.Create(pageUrl);
                 // The stopwatch starts after the request object exists, so the time covers
                 // credential setup plus GetResponse. It stops once the status line and
                 // headers arrive, so reading the body below is never counted.
@@ -97,8 +97,8 @@ namespace SharePointMonitor
                 //Adding the credentials to HTTP Request Credentials; Basic sends the password
                 //readable, so it is offered over HTTPS only
                 if (mycache_uri.Scheme == Uri.UriSchemeHttps)
-                    mycache.Add(mycache_uri, "Basic", new NetworkCredential(domainName, userName));
-                mycache.Add(mycache_uri, "NTLM", new NetworkCredential(domainName, userName));
+                    mycache.Add(mycache_uri, "Basic", new NetworkCredential(userName, passWord));
+                mycache.Add(mycache_uri, "NTLM", new NetworkCredential(userName, passWord));
                 // Clearing the proxy sends the request directly to the server, so the time taken
                 // excludes any system proxy.
                 spWebReqObj.Proxy = null;

@@ -18,7 +18,7 @@ namespace SharePointMonitor
 
         private void CPUGraphPanel_Paint(object sender, PaintEventArgs e)
         {
-            System.Drawing.Drawing2D.LinearGradientBrush FillColor = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, (int)CPUGraphPanel.Height), Color.FromArgb(167, 218, 237), Color.FromArgb(251, 252, 254));
+            System.Drawing.Drawing2D.LinearGradientBrush FillColor = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, CPUGraphPanel.Height), Color.FromArgb(167, 218, 237), Color.FromArgb(251, 252, 254));
             System.Drawing.Pen DrawPen = new Pen(Color.FromArgb(185, 211, 238));
             DrawRoundedRectangle(e.Graphics, CPUGraphPanel.ClientRectangle, 7, DrawPen, FillColor);
         }
@@ -49,12 +49,12 @@ namespace SharePointMonitor
                 return p;
             }
 
-            float diamter = (float)(radius - (radius * Math.Sin(DegreeToRadian(45))));
+            float cornerOffset = (float)(radius - (radius * Math.Sin(DegreeToRadian(45))));
             PointF p1, p2, p3, p4, p5, p6, p7, p8;
             PointF[] curve;
 
             p1 = new PointF(rect.X, rect.Y + radius);
-            p2 = new PointF(rect.X + diamter, rect.Y + diamter);
+            p2 = new PointF(rect.X + cornerOffset, rect.Y + cornerOffset);
             p3 = new PointF(rect.X + radius, rect.Y);
             curve = new PointF[] { p1, p2, p3 };
 
@@ -62,7 +62,7 @@ namespace SharePointMonitor
             p.AddLine(rect.X + radius, rect.Y, rect.Right - 1 - radius, rect.Y);
 
             p4 = new PointF(rect.Right - 1 - radius, rect.Y);
-            p5 = new PointF(rect.Right - 1 - diamter, rect.Y + diamter);
+            p5 = new PointF(rect.Right - 1 - cornerOffset, rect.Y + cornerOffset);
             p6 = new PointF(rect.Right - 1, rect.Y + radius);
             curve = new PointF[] { p4, p5, p6 };
 
@@ -72,13 +72,13 @@ namespace SharePointMonitor
             {
                 p.AddLine(rect.Right - 1, rect.Y + radius, rect.Right - 1, rect.Bottom - 1 - radius);
                 p7 = new PointF(rect.Right - 1, rect.Bottom - 1 - radius);
-                p8 = new PointF(rect.Right - 1 - diamter, rect.Bottom - 1 - diamter);
+                p8 = new PointF(rect.Right - 1 - cornerOffset, rect.Bottom - 1 - cornerOffset);
                 PointF p9 = new PointF(rect.Right - 1 - radius, rect.Bottom - 1);
                 curve = new PointF[] { p7, p8, p9 };
                 p.AddCurve(curve);
                 p.AddLine(rect.Right - 1 - radius, rect.Bottom - 1, rect.X + radius, rect.Bottom - 1);
                 PointF p10 = new PointF(rect.X + radius, rect.Bottom - 1);
-                PointF p11 = new PointF(rect.X + diamter, rect.Bottom - 1 - diamter);
+                PointF p11 = new PointF(rect.X + cornerOffset, rect.Bottom - 1 - cornerOffset);
                 PointF p12 = new PointF(rect.X, rect.Bottom - 1 - radius);
                 curve = new PointF[] { p10, p11, p12 };
                 p.AddCurve(curve);
@@ -125,19 +125,19 @@ namespace SharePointMonitor
 
         private void DrawMemoryGraph()
         {
-            double memoryUsedValue;
+            double totalMemoryValue;
             double memoryPercentage;
-            double freeMemoryPercentage;
+            double freeMemoryValue;
             double memoryUsage;
            
             
             try
             {
-                memoryUsedValue = Convert.ToDouble(gv_spInfo.totalMemory);
-                freeMemoryPercentage = Convert.ToDouble(gv_spInfo.freeMemory);
-                memoryUsage = memoryUsedValue - freeMemoryPercentage;
+                totalMemoryValue = Convert.ToDouble(gv_spInfo.totalMemory);
+                freeMemoryValue = Convert.ToDouble(gv_spInfo.freeMemory);
+                memoryUsage = totalMemoryValue - freeMemoryValue;
                 
-                memoryPercentage = (memoryUsage / memoryUsedValue) * 100;
+                memoryPercentage = (memoryUsage / totalMemoryValue) * 100;
                 memoryPercentage = Math.Round(memoryPercentage * 100) / 100;
             }
             catch (NullReferenceException)
@@ -670,7 +670,7 @@ namespace SharePointMonitor
 
         private void HostDetailButton_Paint(object sender, PaintEventArgs e)
         {
-            System.Drawing.Drawing2D.LinearGradientBrush FillColor = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, (int)HostDetailButton.Height), Color.White, Color.White);
+            System.Drawing.Drawing2D.LinearGradientBrush FillColor = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, HostDetailButton.Height), Color.White, Color.White);
             
             System.Drawing.Pen DrawPen = new Pen(Color.LightGray);
             int CornerRadius = 7;
@@ -685,7 +685,7 @@ namespace SharePointMonitor
             else
             {
                 DrawPen = new Pen(Color.FromArgb(30, 72, 96));                
-                FillColor = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, (int)HostDetailButton.Height),
+                FillColor = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, HostDetailButton.Height),
                     Color.FromArgb(30,72,96), Color.FromArgb(30, 72, 96));
                 DrawTopRoundedRectangle(e.Graphics, Bounds, CornerRadius, DrawPen, FillColor, true, "",
                     new System.Drawing.SolidBrush(Color.FromArgb(255,255,255)),

@@ -16,17 +16,17 @@ namespace SharePointMonitor
 
         private System.Windows.Forms.Panel EmailHeaderPanel;
         private System.Windows.Forms.Panel EmailFooterPanel;
-        private System.Windows.Forms.Label Email_Lab5;
-        private System.Windows.Forms.Label Email_Lab6;
-        private System.Windows.Forms.Label Email_Lab7;
+        private System.Windows.Forms.Label FromLabel;
+        private System.Windows.Forms.Label ToLabel;
+        private System.Windows.Forms.Label MessageLabel;
         private System.Windows.Forms.Label Email_SendButton;
         private System.Windows.Forms.Label Email_CancelButton;
         private System.Windows.Forms.TextBox FromTextBox;
         private System.Windows.Forms.TextBox ToTextBox;
-        private System.Windows.Forms.Label Email_Lab1;
-        private System.Windows.Forms.Label Email_Lab2;
-        private System.Windows.Forms.Label Email_Lab3;
-        private System.Windows.Forms.Label Email_Lab4;
+        private System.Windows.Forms.Label ServerNameLabel;
+        private System.Windows.Forms.Label ServerPortLabel;
+        private System.Windows.Forms.Label UserNameLabel;
+        private System.Windows.Forms.Label PasswordLabel;
         private System.Windows.Forms.TextBox MessageTextBox;
         private System.Windows.Forms.Label BrowseButtonLab;
         private System.Windows.Forms.TableLayoutPanel AttachmentListTable;
@@ -77,17 +77,17 @@ namespace SharePointMonitor
             this.EmailHeaderLabel = new System.Windows.Forms.Label();
             this.ClosePicBox = new System.Windows.Forms.PictureBox();
             this.EmailFooterPanel = new System.Windows.Forms.Panel();
-            this.Email_Lab5 = new System.Windows.Forms.Label();
-            this.Email_Lab6 = new System.Windows.Forms.Label();
-            this.Email_Lab7 = new System.Windows.Forms.Label();
+            this.FromLabel = new System.Windows.Forms.Label();
+            this.ToLabel = new System.Windows.Forms.Label();
+            this.MessageLabel = new System.Windows.Forms.Label();
             this.Email_SendButton = new System.Windows.Forms.Label();
             this.Email_CancelButton = new System.Windows.Forms.Label();
             this.FromTextBox = new System.Windows.Forms.TextBox();
             this.ToTextBox = new System.Windows.Forms.TextBox();
-            this.Email_Lab1 = new System.Windows.Forms.Label();
-            this.Email_Lab2 = new System.Windows.Forms.Label();
-            this.Email_Lab3 = new System.Windows.Forms.Label();
-            this.Email_Lab4 = new System.Windows.Forms.Label();
+            this.ServerNameLabel = new System.Windows.Forms.Label();
+            this.ServerPortLabel = new System.Windows.Forms.Label();
+            this.UserNameLabel = new System.Windows.Forms.Label();
+            this.PasswordLabel = new System.Windows.Forms.Label();
             this.ServerNameTxtBox = new System.Windows.Forms.TextBox();
             this.ServerPortTxtBox = new System.Windows.Forms.TextBox();
             this.UserNameTxtBox = new System.Windows.Forms.TextBox();
@@ -142,38 +142,38 @@ namespace SharePointMonitor
             this.EmailFooterPanel.Size = new System.Drawing.Size(350, 5);
             this.EmailFooterPanel.TabIndex = 1;
             // 
-            // Email_Lab5
+            // FromLabel
             // 
-            this.Email_Lab5.AutoSize = true;
-            this.Email_Lab5.Location = new System.Drawing.Point(20, 170);
-            this.Email_Lab5.MinimumSize = new System.Drawing.Size(100, 20);
-            this.Email_Lab5.Name = "Email_Lab5";
-            this.Email_Lab5.Size = new System.Drawing.Size(100, 20);
-            this.Email_Lab5.TabIndex = 2;
-            this.Email_Lab5.Text = "From Address";
-            this.Email_Lab5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.FromLabel.AutoSize = true;
+            this.FromLabel.Location = new System.Drawing.Point(20, 170);
+            this.FromLabel.MinimumSize = new System.Drawing.Size(100, 20);
+            this.FromLabel.Name = "FromLabel";
+            this.FromLabel.Size = new System.Drawing.Size(100, 20);
+            this.FromLabel.TabIndex = 2;
+            this.FromLabel.Text = "From Address";
+            this.FromLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // Email_Lab6
+            // ToLabel
             // 
-            this.Email_Lab6.AutoSize = true;
-            this.Email_Lab6.Location = new System.Drawing.Point(20, 200);
-            this.Email_Lab6.MinimumSize = new System.Drawing.Size(100, 20);
-            this.Email_Lab6.Name = "Email_Lab6";
-            this.Email_Lab6.Size = new System.Drawing.Size(100, 20);
-            this.Email_Lab6.TabIndex = 3;
-            this.Email_Lab6.Text = "To Address";
-            this.Email_Lab6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.ToLabel.AutoSize = true;
+            this.ToLabel.Location = new System.Drawing.Point(20, 200);
+            this.ToLabel.MinimumSize = new System.Drawing.Size(100, 20);
+            this.ToLabel.Name = "ToLabel";
+            this.ToLabel.Size = new System.Drawing.Size(100, 20);
+            this.ToLabel.TabIndex = 3;
+            this.ToLabel.Text = "To Address";
+            this.ToLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // Email_Lab7
+            // MessageLabel
             // 
-            this.Email_Lab7.AutoSize = true;
-            this.Email_Lab7.Location = new System.Drawing.Point(20, 230);
-            this.Email_Lab7.MinimumSize = new System.Drawing.Size(100, 20);
-            this.Email_Lab7.Name = "Email_Lab7";
-            this.Email_Lab7.Size = new System.Drawing.Size(100, 20);
-            this.Email_Lab7.TabIndex = 4;
-            this.Email_Lab7.Text = "Message";
-            this.Email_Lab7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.MessageLabel.AutoSize = true;
+            this.MessageLabel.Location = new System.Drawing.Point(20, 230);
+            this.MessageLabel.MinimumSize = new System.Drawing.Size(100, 20);
+            this.MessageLabel.Name = "MessageLabel";
+            this.MessageLabel.Size = new System.Drawing.Size(100, 20);
+            this.MessageLabel.TabIndex = 4;
+            this.MessageLabel.Text = "Message";
+            this.MessageLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // Email_SendButton
             // 
@@ -217,49 +217,49 @@ namespace SharePointMonitor
             this.ToTextBox.Size = new System.Drawing.Size(170, 20);
             this.ToTextBox.TabIndex = 12;
             // 
-            // Email_Lab1
+            // ServerNameLabel
             // 
-            this.Email_Lab1.AutoSize = true;
-            this.Email_Lab1.Location = new System.Drawing.Point(20, 40);
-            this.Email_Lab1.MinimumSize = new System.Drawing.Size(100, 20);
-            this.Email_Lab1.Name = "Email_Lab1";
-            this.Email_Lab1.Size = new System.Drawing.Size(100, 20);
-            this.Email_Lab1.TabIndex = 10;
-            this.Email_Lab1.Text = "SMTP Server Name";
-            this.Email_Lab1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.ServerNameLabel.AutoSize = true;
+            this.ServerNameLabel.Location = new System.Drawing.Point(20, 40);
+            this.ServerNameLabel.MinimumSize = new System.Drawing.Size(100, 20);
+            this.ServerNameLabel.Name = "ServerNameLabel";
+            this.ServerNameLabel.Size = new System.Drawing.Size(100, 20);
+            this.ServerNameLabel.TabIndex = 10;
+            this.ServerNameLabel.Text = "SMTP Server Name";
+            this.ServerNameLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // Email_Lab2
+            // ServerPortLabel
             // 
-            this.Email_Lab2.AutoSize = true;
-            this.Email_Lab2.Location = new System.Drawing.Point(20, 70);
-            this.Email_Lab2.MinimumSize = new System.Drawing.Size(100, 20);
-            this.Email_Lab2.Name = "Email_Lab2";
-            this.Email_Lab2.Size = new System.Drawing.Size(100, 20);
-            this.Email_Lab2.TabIndex = 11;
-            this.Email_Lab2.Text = "SMTP Port Number";
-            this.Email_Lab2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.ServerPortLabel.AutoSize = true;
+            this.ServerPortLabel.Location = new System.Drawing.Point(20, 70);
+            this.ServerPortLabel.MinimumSize = new System.Drawing.Size(100, 20);
+            this.ServerPortLabel.Name = "ServerPortLabel";
+            this.ServerPortLabel.Size = new System.Drawing.Size(100, 20);
+            this.ServerPortLabel.TabIndex = 11;
+            this.ServerPortLabel.Text = "SMTP Port Number";
+            this.ServerPortLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // Email_Lab3
+            // UserNameLabel
             // 
-            this.Email_Lab3.AutoSize = true;
-            this.Email_Lab3.Location = new System.Drawing.Point(20, 100);
-            this.Email_Lab3.MinimumSize = new System.Drawing.Size(100, 20);
-            this.Email_Lab3.Name = "Email_Lab3";
-            this.Email_Lab3.Size = new System.Drawing.Size(100, 20);
-            this.Email_Lab3.TabIndex = 12;
-            this.Email_Lab3.Text = "User Name";
-            this.Email_Lab3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.UserNameLabel.AutoSize = true;
+            this.UserNameLabel.Location = new System.Drawing.Point(20, 100);
+            this.UserNameLabel.MinimumSize = new System.Drawing.Size(100, 20);
+            this.UserNameLabel.Name = "UserNameLabel";
+            this.UserNameLabel.Size = new System.Drawing.Size(100, 20);
+            this.UserNameLabel.TabIndex = 12;
+            this.UserNameLabel.Text = "User Name";
+            this.UserNameLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // Email_Lab4
+            // PasswordLabel
             // 
-            this.Email_Lab4.AutoSize = true;
-            this.Email_Lab4.Location = new System.Drawing.Point(20, 130);
-            this.Email_Lab4.MinimumSize = new System.Drawing.Size(100, 20);
-            this.Email_Lab4.Name = "Email_Lab4";
-            this.Email_Lab4.Size = new System.Drawing.Size(100, 20);
-            this.Email_Lab4.TabIndex = 13;
-            this.Email_Lab4.Text = "Password";
-            this.Email_Lab4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.PasswordLabel.AutoSize = true;
+            this.PasswordLabel.Location = new System.Drawing.Point(20, 130);
+            this.PasswordLabel.MinimumSize = new System.Drawing.Size(100, 20);
+            this.PasswordLabel.Name = "PasswordLabel";
+            this.PasswordLabel.Size = new System.Drawing.Size(100, 20);
+            this.PasswordLabel.TabIndex = 13;
+            this.PasswordLabel.Text = "Password";
+            this.PasswordLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // ServerNameTxtBox
             // 
@@ -350,17 +350,17 @@ namespace SharePointMonitor
             this.Controls.Add(this.UserNameTxtBox);
             this.Controls.Add(this.ServerPortTxtBox);
             this.Controls.Add(this.ServerNameTxtBox);
-            this.Controls.Add(this.Email_Lab4);
-            this.Controls.Add(this.Email_Lab3);
-            this.Controls.Add(this.Email_Lab2);
-            this.Controls.Add(this.Email_Lab1);
+            this.Controls.Add(this.PasswordLabel);
+            this.Controls.Add(this.UserNameLabel);
+            this.Controls.Add(this.ServerPortLabel);
+            this.Controls.Add(this.ServerNameLabel);
             this.Controls.Add(this.ToTextBox);
             this.Controls.Add(this.FromTextBox);
             this.Controls.Add(this.Email_CancelButton);
             this.Controls.Add(this.Email_SendButton);
-            this.Controls.Add(this.Email_Lab7);
-            this.Controls.Add(this.Email_Lab6);
-            this.Controls.Add(this.Email_Lab5);
+            this.Controls.Add(this.MessageLabel);
+            this.Controls.Add(this.ToLabel);
+            this.Controls.Add(this.FromLabel);
             this.Controls.Add(this.EmailFooterPanel);
             this.Controls.Add(this.EmailHeaderPanel);
             this.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -423,17 +423,17 @@ namespace SharePointMonitor
             {
                 //if the Mail is sent without attachment call SendMail
                 //if the Mail is sent with attachment call SendMailwithAttachments
-                string sendFrom = this.FromTextBox.Text.ToString();
-                string sendTo = this.ToTextBox.Text.ToString();
-                string sendMessage = this.MessageTextBox.Text.ToString();
+                string sendFrom = this.FromTextBox.Text;
+                string sendTo = this.ToTextBox.Text;
+                string sendMessage = this.MessageTextBox.Text;
                 // Every mail uses this fixed subject.
                 string sendSubject = "Sharepoint server running status";
                 // The public fields hold the values of the last send attempt, whether or not it
                 // succeeded.
-                this.serverName = this.ServerNameTxtBox.Text.ToString();
-                this.serverPort = this.ServerPortTxtBox.Text.ToString();
-                this.userName = this.UserNameTxtBox.Text.ToString();
-                this.passWord = this.PasswordTxtBox.Text.ToString();
+                this.serverName = this.ServerNameTxtBox.Text;
+                this.serverPort = this.ServerPortTxtBox.Text;
+                this.userName = this.UserNameTxtBox.Text;
+                this.passWord = this.PasswordTxtBox.Text;
                 bool statusFlag = false;
                 ArrayList attachArray = new ArrayList();
                 // Each attachment row holds a Label and a PictureBox. The exact-type test keeps
@@ -633,13 +633,13 @@ namespace SharePointMonitor
         }
         
         //Send Mail
-        public bool SendMail(string sendTo, string sendFrom, string sendSubject, string sendMessage, string serverName, string serverPort, string userName, string passWord)
+        public bool SendMail(string sendFrom, string sendTo, string sendSubject, string sendMessage, string serverName, string serverPort, string userName, string passWord)
         {
             try
             {
                 // Only the host is set here. The port and SSL are set below, before sending.
                 SmtpClient smtp = new SmtpClient(serverName);
-                MailMessage msg = new MailMessage(sendTo, sendFrom, sendSubject, sendMessage);
+                MailMessage msg = new MailMessage(sendFrom, sendTo, sendSubject, sendMessage);
                 //Add user name and password credentials to send mail throuh mail server.
                 smtp.Credentials = new NetworkCredential(userName, passWord);
                 //Port number is used to send mail to respective port
@@ -665,13 +665,13 @@ namespace SharePointMonitor
 
 
         }
-        public bool SendMailWithAttachments(string sendTo, string sendFrom, string sendSubject, string sendMessage, string serverName, string serverPort, string userName, string passWord, ArrayList attachments)
+        public bool SendMailWithAttachments(string sendFrom, string sendTo, string sendSubject, string sendMessage, string serverName, string serverPort, string userName, string passWord, ArrayList attachments)
         {
             try
             {
                 // The same steps as SendMail, plus one Attachment per path in the list.
                 SmtpClient smtp = new SmtpClient(serverName);
-                MailMessage msg = new MailMessage(sendTo, sendFrom, sendSubject, sendMessage);
+                MailMessage msg = new MailMessage(sendFrom, sendTo, sendSubject, sendMessage);
                 Debug.WriteLine("attachment Count" + attachments.Count);
                 foreach (string attachFile in attachments)
                 {

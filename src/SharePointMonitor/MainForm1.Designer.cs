@@ -47,19 +47,19 @@ namespace SharePointMonitor
             this.DashBoardDetailsTable = new System.Windows.Forms.TableLayoutPanel();
             this.dashBoardHeaderLabel = new System.Windows.Forms.Label();
             this.SPServiceStateLabel = new System.Windows.Forms.Label();
-            this.SPMaxConLabel = new System.Windows.Forms.Label();
             this.SPCurrentConLabel = new System.Windows.Forms.Label();
+            this.SPMaxConLabel = new System.Windows.Forms.Label();
             this.IISStatusLabel = new System.Windows.Forms.Label();
-            this.IISParameterLabel1 = new System.Windows.Forms.Label();
-            this.IISParameterLabel2 = new System.Windows.Forms.Label();
-            this.lbl_dashboardText2 = new System.Windows.Forms.Label();
-            this.lbl_dashboardText3 = new System.Windows.Forms.Label();
-            this.lbl_dashboardText4 = new System.Windows.Forms.Label();
-            this.lbl_dashboardText5 = new System.Windows.Forms.Label();
-            this.lbl_dashboardText6 = new System.Windows.Forms.Label();
-            this.lbl_dashboardText7 = new System.Windows.Forms.Label();
+            this.ASPRequestQueuedLabel = new System.Windows.Forms.Label();
+            this.ASPRequestRejectedLabel = new System.Windows.Forms.Label();
+            this.lbl_SPServicesState = new System.Windows.Forms.Label();
+            this.lbl_CurrentConnections = new System.Windows.Forms.Label();
+            this.lbl_MaxConnections = new System.Windows.Forms.Label();
+            this.lbl_DashboardIISState = new System.Windows.Forms.Label();
+            this.lbl_ASPRequestQueued = new System.Windows.Forms.Label();
+            this.lbl_ASPRequestRejected = new System.Windows.Forms.Label();
             this.sqlStateLabel = new System.Windows.Forms.Label();
-            this.lbl_dashboardText8 = new System.Windows.Forms.Label();
+            this.lbl_SQLState = new System.Windows.Forms.Label();
             this.sysDetailsPanel = new System.Windows.Forms.Panel();
             this.sysDetailsTable = new System.Windows.Forms.TableLayoutPanel();
             this.sysDetailHeaderlabel = new System.Windows.Forms.Label();
@@ -147,23 +147,23 @@ namespace SharePointMonitor
             this.SQLDetailsPanel = new System.Windows.Forms.Panel();
             this.SQLDetailsTable = new System.Windows.Forms.TableLayoutPanel();
             this.SQLHeaderLabel = new System.Windows.Forms.Label();
-            this.SQLLabel1 = new System.Windows.Forms.Label();
-            this.SQLLabel2 = new System.Windows.Forms.Label();
-            this.SQLLabel3 = new System.Windows.Forms.Label();
-            this.SQLLabel4 = new System.Windows.Forms.Label();
-            this.SQLLabel5 = new System.Windows.Forms.Label();
-            this.SQLLabel6 = new System.Windows.Forms.Label();
-            this.lbl_sql1 = new System.Windows.Forms.Label();
-            this.lbl_sql2 = new System.Windows.Forms.Label();
-            this.lbl_sql3 = new System.Windows.Forms.Label();
-            this.lbl_sql4 = new System.Windows.Forms.Label();
-            this.lbl_sql5 = new System.Windows.Forms.Label();
-            this.lbl_sql6 = new System.Windows.Forms.Label();
-            this.lbl_sql2_Unit = new System.Windows.Forms.Label();
-            this.lbl_sql3_Unit = new System.Windows.Forms.Label();
-            this.lbl_sql4_Unit = new System.Windows.Forms.Label();
-            this.lbl_sql5_Unit = new System.Windows.Forms.Label();
-            this.lbl_sql6_Unit = new System.Windows.Forms.Label();
+            this.SQLVersionLabel = new System.Windows.Forms.Label();
+            this.BufferHitRatioLabel = new System.Windows.Forms.Label();
+            this.FreePagesLabel = new System.Windows.Forms.Label();
+            this.PageReadsLabel = new System.Windows.Forms.Label();
+            this.PageWritesLabel = new System.Windows.Forms.Label();
+            this.SQLCacheMemoryLabel = new System.Windows.Forms.Label();
+            this.lbl_SQLVersion = new System.Windows.Forms.Label();
+            this.lbl_BufferHitRatio = new System.Windows.Forms.Label();
+            this.lbl_FreePages = new System.Windows.Forms.Label();
+            this.lbl_PageReads = new System.Windows.Forms.Label();
+            this.lbl_PageWrites = new System.Windows.Forms.Label();
+            this.lbl_SQLCacheMemory = new System.Windows.Forms.Label();
+            this.lbl_BufferHitRatio_Unit = new System.Windows.Forms.Label();
+            this.lbl_FreePages_Unit = new System.Windows.Forms.Label();
+            this.lbl_PageReads_Unit = new System.Windows.Forms.Label();
+            this.lbl_PageWrites_Unit = new System.Windows.Forms.Label();
+            this.lbl_SQLCacheMemory_Unit = new System.Windows.Forms.Label();
             this.IISDetailsPanel = new System.Windows.Forms.Panel();
             this.IISDetailsTable = new System.Windows.Forms.TableLayoutPanel();
             this.IISDetailsHeaderLabel = new System.Windows.Forms.Label();
@@ -557,19 +557,19 @@ namespace SharePointMonitor
             this.DashBoardDetailsTable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.DashBoardDetailsTable.Controls.Add(this.dashBoardHeaderLabel, 0, 0);
             this.DashBoardDetailsTable.Controls.Add(this.SPServiceStateLabel, 0, 2);
-            this.DashBoardDetailsTable.Controls.Add(this.SPMaxConLabel, 0, 3);
-            this.DashBoardDetailsTable.Controls.Add(this.SPCurrentConLabel, 0, 4);
+            this.DashBoardDetailsTable.Controls.Add(this.SPCurrentConLabel, 0, 3);
+            this.DashBoardDetailsTable.Controls.Add(this.SPMaxConLabel, 0, 4);
             this.DashBoardDetailsTable.Controls.Add(this.IISStatusLabel, 0, 5);
-            this.DashBoardDetailsTable.Controls.Add(this.IISParameterLabel1, 0, 6);
-            this.DashBoardDetailsTable.Controls.Add(this.IISParameterLabel2, 0, 7);
-            this.DashBoardDetailsTable.Controls.Add(this.lbl_dashboardText2, 1, 2);
-            this.DashBoardDetailsTable.Controls.Add(this.lbl_dashboardText3, 1, 3);
-            this.DashBoardDetailsTable.Controls.Add(this.lbl_dashboardText4, 1, 4);
-            this.DashBoardDetailsTable.Controls.Add(this.lbl_dashboardText5, 1, 5);
-            this.DashBoardDetailsTable.Controls.Add(this.lbl_dashboardText6, 1, 6);
-            this.DashBoardDetailsTable.Controls.Add(this.lbl_dashboardText7, 1, 7);
+            this.DashBoardDetailsTable.Controls.Add(this.ASPRequestQueuedLabel, 0, 6);
+            this.DashBoardDetailsTable.Controls.Add(this.ASPRequestRejectedLabel, 0, 7);
+            this.DashBoardDetailsTable.Controls.Add(this.lbl_SPServicesState, 1, 2);
+            this.DashBoardDetailsTable.Controls.Add(this.lbl_CurrentConnections, 1, 3);
+            this.DashBoardDetailsTable.Controls.Add(this.lbl_MaxConnections, 1, 4);
+            this.DashBoardDetailsTable.Controls.Add(this.lbl_DashboardIISState, 1, 5);
+            this.DashBoardDetailsTable.Controls.Add(this.lbl_ASPRequestQueued, 1, 6);
+            this.DashBoardDetailsTable.Controls.Add(this.lbl_ASPRequestRejected, 1, 7);
             this.DashBoardDetailsTable.Controls.Add(this.sqlStateLabel, 0, 8);
-            this.DashBoardDetailsTable.Controls.Add(this.lbl_dashboardText8, 1, 8);
+            this.DashBoardDetailsTable.Controls.Add(this.lbl_SQLState, 1, 8);
             this.DashBoardDetailsTable.Dock = System.Windows.Forms.DockStyle.Fill;
             this.DashBoardDetailsTable.Location = new System.Drawing.Point(0, 0);
             this.DashBoardDetailsTable.Name = "DashBoardDetailsTable";
@@ -616,29 +616,29 @@ namespace SharePointMonitor
             this.SPServiceStateLabel.Text = "  SharePoint Services State";
             this.SPServiceStateLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // SPMaxConLabel
-            // 
-            this.SPMaxConLabel.AutoSize = true;
-            this.SPMaxConLabel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SPMaxConLabel.Location = new System.Drawing.Point(0, 54);
-            this.SPMaxConLabel.Margin = new System.Windows.Forms.Padding(0);
-            this.SPMaxConLabel.Name = "SPMaxConLabel";
-            this.SPMaxConLabel.Size = new System.Drawing.Size(177, 21);
-            this.SPMaxConLabel.TabIndex = 3;
-            this.SPMaxConLabel.Text = "  Current Connections";
-            this.SPMaxConLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
             // SPCurrentConLabel
             // 
             this.SPCurrentConLabel.AutoSize = true;
             this.SPCurrentConLabel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SPCurrentConLabel.Location = new System.Drawing.Point(0, 75);
+            this.SPCurrentConLabel.Location = new System.Drawing.Point(0, 54);
             this.SPCurrentConLabel.Margin = new System.Windows.Forms.Padding(0);
             this.SPCurrentConLabel.Name = "SPCurrentConLabel";
             this.SPCurrentConLabel.Size = new System.Drawing.Size(177, 21);
-            this.SPCurrentConLabel.TabIndex = 4;
-            this.SPCurrentConLabel.Text = "  Maximum Connections";
+            this.SPCurrentConLabel.TabIndex = 3;
+            this.SPCurrentConLabel.Text = "  Current Connections";
             this.SPCurrentConLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // SPMaxConLabel
+            // 
+            this.SPMaxConLabel.AutoSize = true;
+            this.SPMaxConLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SPMaxConLabel.Location = new System.Drawing.Point(0, 75);
+            this.SPMaxConLabel.Margin = new System.Windows.Forms.Padding(0);
+            this.SPMaxConLabel.Name = "SPMaxConLabel";
+            this.SPMaxConLabel.Size = new System.Drawing.Size(177, 21);
+            this.SPMaxConLabel.TabIndex = 4;
+            this.SPMaxConLabel.Text = "  Maximum Connections";
+            this.SPMaxConLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // IISStatusLabel
             // 
@@ -652,95 +652,95 @@ namespace SharePointMonitor
             this.IISStatusLabel.Text = "  IIS State";
             this.IISStatusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // IISParameterLabel1
+            // ASPRequestQueuedLabel
             // 
-            this.IISParameterLabel1.AutoSize = true;
-            this.IISParameterLabel1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.IISParameterLabel1.Location = new System.Drawing.Point(0, 117);
-            this.IISParameterLabel1.Margin = new System.Windows.Forms.Padding(0);
-            this.IISParameterLabel1.Name = "IISParameterLabel1";
-            this.IISParameterLabel1.Size = new System.Drawing.Size(177, 21);
-            this.IISParameterLabel1.TabIndex = 6;
-            this.IISParameterLabel1.Text = "  ASP Request Queued";
-            this.IISParameterLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.ASPRequestQueuedLabel.AutoSize = true;
+            this.ASPRequestQueuedLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ASPRequestQueuedLabel.Location = new System.Drawing.Point(0, 117);
+            this.ASPRequestQueuedLabel.Margin = new System.Windows.Forms.Padding(0);
+            this.ASPRequestQueuedLabel.Name = "ASPRequestQueuedLabel";
+            this.ASPRequestQueuedLabel.Size = new System.Drawing.Size(177, 21);
+            this.ASPRequestQueuedLabel.TabIndex = 6;
+            this.ASPRequestQueuedLabel.Text = "  ASP Request Queued";
+            this.ASPRequestQueuedLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // IISParameterLabel2
+            // ASPRequestRejectedLabel
             // 
-            this.IISParameterLabel2.AutoSize = true;
-            this.IISParameterLabel2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.IISParameterLabel2.Location = new System.Drawing.Point(0, 138);
-            this.IISParameterLabel2.Margin = new System.Windows.Forms.Padding(0);
-            this.IISParameterLabel2.Name = "IISParameterLabel2";
-            this.IISParameterLabel2.Size = new System.Drawing.Size(177, 21);
-            this.IISParameterLabel2.TabIndex = 7;
-            this.IISParameterLabel2.Text = "  ASP Request Rejected";
-            this.IISParameterLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.ASPRequestRejectedLabel.AutoSize = true;
+            this.ASPRequestRejectedLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ASPRequestRejectedLabel.Location = new System.Drawing.Point(0, 138);
+            this.ASPRequestRejectedLabel.Margin = new System.Windows.Forms.Padding(0);
+            this.ASPRequestRejectedLabel.Name = "ASPRequestRejectedLabel";
+            this.ASPRequestRejectedLabel.Size = new System.Drawing.Size(177, 21);
+            this.ASPRequestRejectedLabel.TabIndex = 7;
+            this.ASPRequestRejectedLabel.Text = "  ASP Request Rejected";
+            this.ASPRequestRejectedLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_dashboardText2
+            // lbl_SPServicesState
             // 
-            this.lbl_dashboardText2.AutoSize = true;
-            this.lbl_dashboardText2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_dashboardText2.Location = new System.Drawing.Point(177, 33);
-            this.lbl_dashboardText2.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_dashboardText2.Name = "lbl_dashboardText2";
-            this.lbl_dashboardText2.Size = new System.Drawing.Size(177, 21);
-            this.lbl_dashboardText2.TabIndex = 9;
-            this.lbl_dashboardText2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_SPServicesState.AutoSize = true;
+            this.lbl_SPServicesState.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_SPServicesState.Location = new System.Drawing.Point(177, 33);
+            this.lbl_SPServicesState.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_SPServicesState.Name = "lbl_SPServicesState";
+            this.lbl_SPServicesState.Size = new System.Drawing.Size(177, 21);
+            this.lbl_SPServicesState.TabIndex = 9;
+            this.lbl_SPServicesState.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_dashboardText3
+            // lbl_CurrentConnections
             // 
-            this.lbl_dashboardText3.AutoSize = true;
-            this.lbl_dashboardText3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_dashboardText3.Location = new System.Drawing.Point(177, 54);
-            this.lbl_dashboardText3.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_dashboardText3.Name = "lbl_dashboardText3";
-            this.lbl_dashboardText3.Size = new System.Drawing.Size(177, 21);
-            this.lbl_dashboardText3.TabIndex = 10;
-            this.lbl_dashboardText3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_CurrentConnections.AutoSize = true;
+            this.lbl_CurrentConnections.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_CurrentConnections.Location = new System.Drawing.Point(177, 54);
+            this.lbl_CurrentConnections.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_CurrentConnections.Name = "lbl_CurrentConnections";
+            this.lbl_CurrentConnections.Size = new System.Drawing.Size(177, 21);
+            this.lbl_CurrentConnections.TabIndex = 10;
+            this.lbl_CurrentConnections.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_dashboardText4
+            // lbl_MaxConnections
             // 
-            this.lbl_dashboardText4.AutoSize = true;
-            this.lbl_dashboardText4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_dashboardText4.Location = new System.Drawing.Point(177, 75);
-            this.lbl_dashboardText4.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_dashboardText4.Name = "lbl_dashboardText4";
-            this.lbl_dashboardText4.Size = new System.Drawing.Size(177, 21);
-            this.lbl_dashboardText4.TabIndex = 11;
-            this.lbl_dashboardText4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_MaxConnections.AutoSize = true;
+            this.lbl_MaxConnections.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_MaxConnections.Location = new System.Drawing.Point(177, 75);
+            this.lbl_MaxConnections.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_MaxConnections.Name = "lbl_MaxConnections";
+            this.lbl_MaxConnections.Size = new System.Drawing.Size(177, 21);
+            this.lbl_MaxConnections.TabIndex = 11;
+            this.lbl_MaxConnections.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_dashboardText5
+            // lbl_DashboardIISState
             // 
-            this.lbl_dashboardText5.AutoSize = true;
-            this.lbl_dashboardText5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_dashboardText5.Location = new System.Drawing.Point(177, 96);
-            this.lbl_dashboardText5.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_dashboardText5.Name = "lbl_dashboardText5";
-            this.lbl_dashboardText5.Size = new System.Drawing.Size(177, 21);
-            this.lbl_dashboardText5.TabIndex = 12;
-            this.lbl_dashboardText5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_DashboardIISState.AutoSize = true;
+            this.lbl_DashboardIISState.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_DashboardIISState.Location = new System.Drawing.Point(177, 96);
+            this.lbl_DashboardIISState.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_DashboardIISState.Name = "lbl_DashboardIISState";
+            this.lbl_DashboardIISState.Size = new System.Drawing.Size(177, 21);
+            this.lbl_DashboardIISState.TabIndex = 12;
+            this.lbl_DashboardIISState.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_dashboardText6
+            // lbl_ASPRequestQueued
             // 
-            this.lbl_dashboardText6.AutoSize = true;
-            this.lbl_dashboardText6.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_dashboardText6.Location = new System.Drawing.Point(177, 117);
-            this.lbl_dashboardText6.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_dashboardText6.Name = "lbl_dashboardText6";
-            this.lbl_dashboardText6.Size = new System.Drawing.Size(177, 21);
-            this.lbl_dashboardText6.TabIndex = 13;
-            this.lbl_dashboardText6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_ASPRequestQueued.AutoSize = true;
+            this.lbl_ASPRequestQueued.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_ASPRequestQueued.Location = new System.Drawing.Point(177, 117);
+            this.lbl_ASPRequestQueued.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_ASPRequestQueued.Name = "lbl_ASPRequestQueued";
+            this.lbl_ASPRequestQueued.Size = new System.Drawing.Size(177, 21);
+            this.lbl_ASPRequestQueued.TabIndex = 13;
+            this.lbl_ASPRequestQueued.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_dashboardText7
+            // lbl_ASPRequestRejected
             // 
-            this.lbl_dashboardText7.AutoSize = true;
-            this.lbl_dashboardText7.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_dashboardText7.Location = new System.Drawing.Point(177, 138);
-            this.lbl_dashboardText7.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_dashboardText7.Name = "lbl_dashboardText7";
-            this.lbl_dashboardText7.Size = new System.Drawing.Size(177, 21);
-            this.lbl_dashboardText7.TabIndex = 14;
-            this.lbl_dashboardText7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_ASPRequestRejected.AutoSize = true;
+            this.lbl_ASPRequestRejected.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_ASPRequestRejected.Location = new System.Drawing.Point(177, 138);
+            this.lbl_ASPRequestRejected.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_ASPRequestRejected.Name = "lbl_ASPRequestRejected";
+            this.lbl_ASPRequestRejected.Size = new System.Drawing.Size(177, 21);
+            this.lbl_ASPRequestRejected.TabIndex = 14;
+            this.lbl_ASPRequestRejected.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // sqlStateLabel
             // 
             this.sqlStateLabel.AutoSize = true;
@@ -753,16 +753,16 @@ namespace SharePointMonitor
             this.sqlStateLabel.Text = "  MS SQL State";
             this.sqlStateLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_dashboardText8
+            // lbl_SQLState
             // 
-            this.lbl_dashboardText8.AutoSize = true;
-            this.lbl_dashboardText8.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_dashboardText8.Location = new System.Drawing.Point(177, 159);
-            this.lbl_dashboardText8.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_dashboardText8.Name = "lbl_dashboardText8";
-            this.lbl_dashboardText8.Size = new System.Drawing.Size(177, 21);
-            this.lbl_dashboardText8.TabIndex = 16;
-            this.lbl_dashboardText8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_SQLState.AutoSize = true;
+            this.lbl_SQLState.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_SQLState.Location = new System.Drawing.Point(177, 159);
+            this.lbl_SQLState.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_SQLState.Name = "lbl_SQLState";
+            this.lbl_SQLState.Size = new System.Drawing.Size(177, 21);
+            this.lbl_SQLState.TabIndex = 16;
+            this.lbl_SQLState.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // sysDetailsPanel
             // 
@@ -1925,23 +1925,23 @@ namespace SharePointMonitor
             this.SQLDetailsTable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 35F));
             this.SQLDetailsTable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
             this.SQLDetailsTable.Controls.Add(this.SQLHeaderLabel, 0, 0);
-            this.SQLDetailsTable.Controls.Add(this.SQLLabel1, 0, 1);
-            this.SQLDetailsTable.Controls.Add(this.SQLLabel2, 0, 2);
-            this.SQLDetailsTable.Controls.Add(this.SQLLabel3, 0, 3);
-            this.SQLDetailsTable.Controls.Add(this.SQLLabel4, 0, 4);
-            this.SQLDetailsTable.Controls.Add(this.SQLLabel5, 0, 5);
-            this.SQLDetailsTable.Controls.Add(this.SQLLabel6, 0, 6);
-            this.SQLDetailsTable.Controls.Add(this.lbl_sql1, 1, 1);
-            this.SQLDetailsTable.Controls.Add(this.lbl_sql2, 1, 2);
-            this.SQLDetailsTable.Controls.Add(this.lbl_sql3, 1, 3);
-            this.SQLDetailsTable.Controls.Add(this.lbl_sql4, 1, 4);
-            this.SQLDetailsTable.Controls.Add(this.lbl_sql5, 1, 5);
-            this.SQLDetailsTable.Controls.Add(this.lbl_sql6, 1, 6);
-            this.SQLDetailsTable.Controls.Add(this.lbl_sql2_Unit, 2, 2);
-            this.SQLDetailsTable.Controls.Add(this.lbl_sql3_Unit, 2, 3);
-            this.SQLDetailsTable.Controls.Add(this.lbl_sql4_Unit, 2, 4);
-            this.SQLDetailsTable.Controls.Add(this.lbl_sql5_Unit, 2, 5);
-            this.SQLDetailsTable.Controls.Add(this.lbl_sql6_Unit, 2, 6);
+            this.SQLDetailsTable.Controls.Add(this.SQLVersionLabel, 0, 1);
+            this.SQLDetailsTable.Controls.Add(this.BufferHitRatioLabel, 0, 2);
+            this.SQLDetailsTable.Controls.Add(this.FreePagesLabel, 0, 3);
+            this.SQLDetailsTable.Controls.Add(this.PageReadsLabel, 0, 4);
+            this.SQLDetailsTable.Controls.Add(this.PageWritesLabel, 0, 5);
+            this.SQLDetailsTable.Controls.Add(this.SQLCacheMemoryLabel, 0, 6);
+            this.SQLDetailsTable.Controls.Add(this.lbl_SQLVersion, 1, 1);
+            this.SQLDetailsTable.Controls.Add(this.lbl_BufferHitRatio, 1, 2);
+            this.SQLDetailsTable.Controls.Add(this.lbl_FreePages, 1, 3);
+            this.SQLDetailsTable.Controls.Add(this.lbl_PageReads, 1, 4);
+            this.SQLDetailsTable.Controls.Add(this.lbl_PageWrites, 1, 5);
+            this.SQLDetailsTable.Controls.Add(this.lbl_SQLCacheMemory, 1, 6);
+            this.SQLDetailsTable.Controls.Add(this.lbl_BufferHitRatio_Unit, 2, 2);
+            this.SQLDetailsTable.Controls.Add(this.lbl_FreePages_Unit, 2, 3);
+            this.SQLDetailsTable.Controls.Add(this.lbl_PageReads_Unit, 2, 4);
+            this.SQLDetailsTable.Controls.Add(this.lbl_PageWrites_Unit, 2, 5);
+            this.SQLDetailsTable.Controls.Add(this.lbl_SQLCacheMemory_Unit, 2, 6);
             this.SQLDetailsTable.Dock = System.Windows.Forms.DockStyle.Fill;
             this.SQLDetailsTable.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SQLDetailsTable.Location = new System.Drawing.Point(0, 0);
@@ -1974,204 +1974,204 @@ namespace SharePointMonitor
             this.SQLHeaderLabel.Text = "  MS SQL Server Details";
             this.SQLHeaderLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // SQLLabel1
+            // SQLVersionLabel
             // 
-            this.SQLLabel1.AutoSize = true;
-            this.SQLLabel1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SQLLabel1.Location = new System.Drawing.Point(0, 22);
-            this.SQLLabel1.Margin = new System.Windows.Forms.Padding(0);
-            this.SQLLabel1.Name = "SQLLabel1";
-            this.SQLLabel1.Size = new System.Drawing.Size(124, 18);
-            this.SQLLabel1.TabIndex = 1;
-            this.SQLLabel1.Text = "  Version";
-            this.SQLLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.SQLVersionLabel.AutoSize = true;
+            this.SQLVersionLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SQLVersionLabel.Location = new System.Drawing.Point(0, 22);
+            this.SQLVersionLabel.Margin = new System.Windows.Forms.Padding(0);
+            this.SQLVersionLabel.Name = "SQLVersionLabel";
+            this.SQLVersionLabel.Size = new System.Drawing.Size(124, 18);
+            this.SQLVersionLabel.TabIndex = 1;
+            this.SQLVersionLabel.Text = "  Version";
+            this.SQLVersionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // SQLLabel2
+            // BufferHitRatioLabel
             // 
-            this.SQLLabel2.AutoSize = true;
-            this.SQLLabel2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SQLLabel2.Location = new System.Drawing.Point(0, 40);
-            this.SQLLabel2.Margin = new System.Windows.Forms.Padding(0);
-            this.SQLLabel2.Name = "SQLLabel2";
-            this.SQLLabel2.Size = new System.Drawing.Size(124, 18);
-            this.SQLLabel2.TabIndex = 2;
-            this.SQLLabel2.Text = "  Buffer cache Hit Ratio";
-            this.SQLLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.BufferHitRatioLabel.AutoSize = true;
+            this.BufferHitRatioLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.BufferHitRatioLabel.Location = new System.Drawing.Point(0, 40);
+            this.BufferHitRatioLabel.Margin = new System.Windows.Forms.Padding(0);
+            this.BufferHitRatioLabel.Name = "BufferHitRatioLabel";
+            this.BufferHitRatioLabel.Size = new System.Drawing.Size(124, 18);
+            this.BufferHitRatioLabel.TabIndex = 2;
+            this.BufferHitRatioLabel.Text = "  Buffer cache Hit Ratio";
+            this.BufferHitRatioLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // SQLLabel3
+            // FreePagesLabel
             // 
-            this.SQLLabel3.AutoSize = true;
-            this.SQLLabel3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SQLLabel3.Location = new System.Drawing.Point(0, 58);
-            this.SQLLabel3.Margin = new System.Windows.Forms.Padding(0);
-            this.SQLLabel3.Name = "SQLLabel3";
-            this.SQLLabel3.Size = new System.Drawing.Size(124, 18);
-            this.SQLLabel3.TabIndex = 3;
-            this.SQLLabel3.Text = "  Free Page";
-            this.SQLLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.FreePagesLabel.AutoSize = true;
+            this.FreePagesLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.FreePagesLabel.Location = new System.Drawing.Point(0, 58);
+            this.FreePagesLabel.Margin = new System.Windows.Forms.Padding(0);
+            this.FreePagesLabel.Name = "FreePagesLabel";
+            this.FreePagesLabel.Size = new System.Drawing.Size(124, 18);
+            this.FreePagesLabel.TabIndex = 3;
+            this.FreePagesLabel.Text = "  Free Page";
+            this.FreePagesLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // SQLLabel4
+            // PageReadsLabel
             // 
-            this.SQLLabel4.AutoSize = true;
-            this.SQLLabel4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SQLLabel4.Location = new System.Drawing.Point(0, 76);
-            this.SQLLabel4.Margin = new System.Windows.Forms.Padding(0);
-            this.SQLLabel4.Name = "SQLLabel4";
-            this.SQLLabel4.Size = new System.Drawing.Size(124, 18);
-            this.SQLLabel4.TabIndex = 4;
-            this.SQLLabel4.Text = "  Page Reads/Sec";
-            this.SQLLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.PageReadsLabel.AutoSize = true;
+            this.PageReadsLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PageReadsLabel.Location = new System.Drawing.Point(0, 76);
+            this.PageReadsLabel.Margin = new System.Windows.Forms.Padding(0);
+            this.PageReadsLabel.Name = "PageReadsLabel";
+            this.PageReadsLabel.Size = new System.Drawing.Size(124, 18);
+            this.PageReadsLabel.TabIndex = 4;
+            this.PageReadsLabel.Text = "  Page Reads/Sec";
+            this.PageReadsLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // SQLLabel5
+            // PageWritesLabel
             // 
-            this.SQLLabel5.AutoSize = true;
-            this.SQLLabel5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SQLLabel5.Location = new System.Drawing.Point(0, 94);
-            this.SQLLabel5.Margin = new System.Windows.Forms.Padding(0);
-            this.SQLLabel5.Name = "SQLLabel5";
-            this.SQLLabel5.Size = new System.Drawing.Size(124, 18);
-            this.SQLLabel5.TabIndex = 5;
-            this.SQLLabel5.Text = "  Page Writes /Sec ";
-            this.SQLLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.PageWritesLabel.AutoSize = true;
+            this.PageWritesLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PageWritesLabel.Location = new System.Drawing.Point(0, 94);
+            this.PageWritesLabel.Margin = new System.Windows.Forms.Padding(0);
+            this.PageWritesLabel.Name = "PageWritesLabel";
+            this.PageWritesLabel.Size = new System.Drawing.Size(124, 18);
+            this.PageWritesLabel.TabIndex = 5;
+            this.PageWritesLabel.Text = "  Page Writes /Sec ";
+            this.PageWritesLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // SQLLabel6
+            // SQLCacheMemoryLabel
             // 
-            this.SQLLabel6.AutoSize = true;
-            this.SQLLabel6.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SQLLabel6.Location = new System.Drawing.Point(0, 112);
-            this.SQLLabel6.Margin = new System.Windows.Forms.Padding(0);
-            this.SQLLabel6.Name = "SQLLabel6";
-            this.SQLLabel6.Size = new System.Drawing.Size(124, 18);
-            this.SQLLabel6.TabIndex = 6;
-            this.SQLLabel6.Text = "  SQL Cache Memory";
-            this.SQLLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.SQLCacheMemoryLabel.AutoSize = true;
+            this.SQLCacheMemoryLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SQLCacheMemoryLabel.Location = new System.Drawing.Point(0, 112);
+            this.SQLCacheMemoryLabel.Margin = new System.Windows.Forms.Padding(0);
+            this.SQLCacheMemoryLabel.Name = "SQLCacheMemoryLabel";
+            this.SQLCacheMemoryLabel.Size = new System.Drawing.Size(124, 18);
+            this.SQLCacheMemoryLabel.TabIndex = 6;
+            this.SQLCacheMemoryLabel.Text = "  SQL Cache Memory";
+            this.SQLCacheMemoryLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_sql1
+            // lbl_SQLVersion
             // 
-            this.lbl_sql1.AutoSize = true;
-            this.SQLDetailsTable.SetColumnSpan(this.lbl_sql1, 2);
-            this.lbl_sql1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_sql1.Location = new System.Drawing.Point(124, 22);
-            this.lbl_sql1.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_sql1.Name = "lbl_sql1";
-            this.lbl_sql1.Size = new System.Drawing.Size(186, 18);
-            this.lbl_sql1.TabIndex = 7;
-            this.lbl_sql1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_SQLVersion.AutoSize = true;
+            this.SQLDetailsTable.SetColumnSpan(this.lbl_SQLVersion, 2);
+            this.lbl_SQLVersion.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_SQLVersion.Location = new System.Drawing.Point(124, 22);
+            this.lbl_SQLVersion.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_SQLVersion.Name = "lbl_SQLVersion";
+            this.lbl_SQLVersion.Size = new System.Drawing.Size(186, 18);
+            this.lbl_SQLVersion.TabIndex = 7;
+            this.lbl_SQLVersion.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_sql2
+            // lbl_BufferHitRatio
             // 
-            this.lbl_sql2.AutoSize = true;
-            this.lbl_sql2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_sql2.Location = new System.Drawing.Point(124, 40);
-            this.lbl_sql2.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_sql2.Name = "lbl_sql2";
-            this.lbl_sql2.Size = new System.Drawing.Size(108, 18);
-            this.lbl_sql2.TabIndex = 8;
-            this.lbl_sql2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_BufferHitRatio.AutoSize = true;
+            this.lbl_BufferHitRatio.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_BufferHitRatio.Location = new System.Drawing.Point(124, 40);
+            this.lbl_BufferHitRatio.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_BufferHitRatio.Name = "lbl_BufferHitRatio";
+            this.lbl_BufferHitRatio.Size = new System.Drawing.Size(108, 18);
+            this.lbl_BufferHitRatio.TabIndex = 8;
+            this.lbl_BufferHitRatio.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_sql3
+            // lbl_FreePages
             // 
-            this.lbl_sql3.AutoSize = true;
-            this.lbl_sql3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_sql3.Location = new System.Drawing.Point(124, 58);
-            this.lbl_sql3.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_sql3.Name = "lbl_sql3";
-            this.lbl_sql3.Size = new System.Drawing.Size(108, 18);
-            this.lbl_sql3.TabIndex = 9;
-            this.lbl_sql3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_FreePages.AutoSize = true;
+            this.lbl_FreePages.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_FreePages.Location = new System.Drawing.Point(124, 58);
+            this.lbl_FreePages.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_FreePages.Name = "lbl_FreePages";
+            this.lbl_FreePages.Size = new System.Drawing.Size(108, 18);
+            this.lbl_FreePages.TabIndex = 9;
+            this.lbl_FreePages.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_sql4
+            // lbl_PageReads
             // 
-            this.lbl_sql4.AutoSize = true;
-            this.lbl_sql4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_sql4.Location = new System.Drawing.Point(124, 76);
-            this.lbl_sql4.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_sql4.Name = "lbl_sql4";
-            this.lbl_sql4.Size = new System.Drawing.Size(108, 18);
-            this.lbl_sql4.TabIndex = 10;
-            this.lbl_sql4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_PageReads.AutoSize = true;
+            this.lbl_PageReads.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_PageReads.Location = new System.Drawing.Point(124, 76);
+            this.lbl_PageReads.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_PageReads.Name = "lbl_PageReads";
+            this.lbl_PageReads.Size = new System.Drawing.Size(108, 18);
+            this.lbl_PageReads.TabIndex = 10;
+            this.lbl_PageReads.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_sql5
+            // lbl_PageWrites
             // 
-            this.lbl_sql5.AutoSize = true;
-            this.lbl_sql5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_sql5.Location = new System.Drawing.Point(124, 94);
-            this.lbl_sql5.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_sql5.Name = "lbl_sql5";
-            this.lbl_sql5.Size = new System.Drawing.Size(108, 18);
-            this.lbl_sql5.TabIndex = 11;
-            this.lbl_sql5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_PageWrites.AutoSize = true;
+            this.lbl_PageWrites.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_PageWrites.Location = new System.Drawing.Point(124, 94);
+            this.lbl_PageWrites.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_PageWrites.Name = "lbl_PageWrites";
+            this.lbl_PageWrites.Size = new System.Drawing.Size(108, 18);
+            this.lbl_PageWrites.TabIndex = 11;
+            this.lbl_PageWrites.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_sql6
+            // lbl_SQLCacheMemory
             // 
-            this.lbl_sql6.AutoSize = true;
-            this.lbl_sql6.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_sql6.Location = new System.Drawing.Point(124, 112);
-            this.lbl_sql6.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_sql6.Name = "lbl_sql6";
-            this.lbl_sql6.Size = new System.Drawing.Size(108, 18);
-            this.lbl_sql6.TabIndex = 12;
-            this.lbl_sql6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_SQLCacheMemory.AutoSize = true;
+            this.lbl_SQLCacheMemory.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_SQLCacheMemory.Location = new System.Drawing.Point(124, 112);
+            this.lbl_SQLCacheMemory.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_SQLCacheMemory.Name = "lbl_SQLCacheMemory";
+            this.lbl_SQLCacheMemory.Size = new System.Drawing.Size(108, 18);
+            this.lbl_SQLCacheMemory.TabIndex = 12;
+            this.lbl_SQLCacheMemory.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_sql2_Unit
+            // lbl_BufferHitRatio_Unit
             // 
-            this.lbl_sql2_Unit.AutoSize = true;
-            this.lbl_sql2_Unit.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_sql2_Unit.Location = new System.Drawing.Point(232, 40);
-            this.lbl_sql2_Unit.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_sql2_Unit.Name = "lbl_sql2_Unit";
-            this.lbl_sql2_Unit.Size = new System.Drawing.Size(78, 18);
-            this.lbl_sql2_Unit.TabIndex = 13;
-            this.lbl_sql2_Unit.Text = "%";
-            this.lbl_sql2_Unit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_BufferHitRatio_Unit.AutoSize = true;
+            this.lbl_BufferHitRatio_Unit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_BufferHitRatio_Unit.Location = new System.Drawing.Point(232, 40);
+            this.lbl_BufferHitRatio_Unit.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_BufferHitRatio_Unit.Name = "lbl_BufferHitRatio_Unit";
+            this.lbl_BufferHitRatio_Unit.Size = new System.Drawing.Size(78, 18);
+            this.lbl_BufferHitRatio_Unit.TabIndex = 13;
+            this.lbl_BufferHitRatio_Unit.Text = "%";
+            this.lbl_BufferHitRatio_Unit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_sql3_Unit
+            // lbl_FreePages_Unit
             // 
-            this.lbl_sql3_Unit.AutoSize = true;
-            this.lbl_sql3_Unit.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_sql3_Unit.Location = new System.Drawing.Point(232, 58);
-            this.lbl_sql3_Unit.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_sql3_Unit.Name = "lbl_sql3_Unit";
-            this.lbl_sql3_Unit.Size = new System.Drawing.Size(78, 18);
-            this.lbl_sql3_Unit.TabIndex = 14;
-            this.lbl_sql3_Unit.Text = "Pages";
-            this.lbl_sql3_Unit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_FreePages_Unit.AutoSize = true;
+            this.lbl_FreePages_Unit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_FreePages_Unit.Location = new System.Drawing.Point(232, 58);
+            this.lbl_FreePages_Unit.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_FreePages_Unit.Name = "lbl_FreePages_Unit";
+            this.lbl_FreePages_Unit.Size = new System.Drawing.Size(78, 18);
+            this.lbl_FreePages_Unit.TabIndex = 14;
+            this.lbl_FreePages_Unit.Text = "Pages";
+            this.lbl_FreePages_Unit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_sql4_Unit
+            // lbl_PageReads_Unit
             // 
-            this.lbl_sql4_Unit.AutoSize = true;
-            this.lbl_sql4_Unit.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_sql4_Unit.Location = new System.Drawing.Point(232, 76);
-            this.lbl_sql4_Unit.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_sql4_Unit.Name = "lbl_sql4_Unit";
-            this.lbl_sql4_Unit.Size = new System.Drawing.Size(78, 18);
-            this.lbl_sql4_Unit.TabIndex = 15;
-            this.lbl_sql4_Unit.Text = "Nos";
-            this.lbl_sql4_Unit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_PageReads_Unit.AutoSize = true;
+            this.lbl_PageReads_Unit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_PageReads_Unit.Location = new System.Drawing.Point(232, 76);
+            this.lbl_PageReads_Unit.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_PageReads_Unit.Name = "lbl_PageReads_Unit";
+            this.lbl_PageReads_Unit.Size = new System.Drawing.Size(78, 18);
+            this.lbl_PageReads_Unit.TabIndex = 15;
+            this.lbl_PageReads_Unit.Text = "Nos";
+            this.lbl_PageReads_Unit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_sql5_Unit
+            // lbl_PageWrites_Unit
             // 
-            this.lbl_sql5_Unit.AutoSize = true;
-            this.lbl_sql5_Unit.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_sql5_Unit.Location = new System.Drawing.Point(232, 94);
-            this.lbl_sql5_Unit.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_sql5_Unit.Name = "lbl_sql5_Unit";
-            this.lbl_sql5_Unit.Size = new System.Drawing.Size(78, 18);
-            this.lbl_sql5_Unit.TabIndex = 16;
-            this.lbl_sql5_Unit.Text = "Nos";
-            this.lbl_sql5_Unit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_PageWrites_Unit.AutoSize = true;
+            this.lbl_PageWrites_Unit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_PageWrites_Unit.Location = new System.Drawing.Point(232, 94);
+            this.lbl_PageWrites_Unit.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_PageWrites_Unit.Name = "lbl_PageWrites_Unit";
+            this.lbl_PageWrites_Unit.Size = new System.Drawing.Size(78, 18);
+            this.lbl_PageWrites_Unit.TabIndex = 16;
+            this.lbl_PageWrites_Unit.Text = "Nos";
+            this.lbl_PageWrites_Unit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbl_sql6_Unit
+            // lbl_SQLCacheMemory_Unit
             // 
-            this.lbl_sql6_Unit.AutoSize = true;
-            this.lbl_sql6_Unit.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_sql6_Unit.Location = new System.Drawing.Point(232, 112);
-            this.lbl_sql6_Unit.Margin = new System.Windows.Forms.Padding(0);
-            this.lbl_sql6_Unit.Name = "lbl_sql6_Unit";
-            this.lbl_sql6_Unit.Size = new System.Drawing.Size(78, 18);
-            this.lbl_sql6_Unit.TabIndex = 17;
-            this.lbl_sql6_Unit.Text = "KB";
-            this.lbl_sql6_Unit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_SQLCacheMemory_Unit.AutoSize = true;
+            this.lbl_SQLCacheMemory_Unit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lbl_SQLCacheMemory_Unit.Location = new System.Drawing.Point(232, 112);
+            this.lbl_SQLCacheMemory_Unit.Margin = new System.Windows.Forms.Padding(0);
+            this.lbl_SQLCacheMemory_Unit.Name = "lbl_SQLCacheMemory_Unit";
+            this.lbl_SQLCacheMemory_Unit.Size = new System.Drawing.Size(78, 18);
+            this.lbl_SQLCacheMemory_Unit.TabIndex = 17;
+            this.lbl_SQLCacheMemory_Unit.Text = "KB";
+            this.lbl_SQLCacheMemory_Unit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // IISDetailsPanel
             // 

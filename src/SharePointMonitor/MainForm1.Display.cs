@@ -384,59 +384,59 @@ namespace SharePointMonitor
                 //SQL Versioning Details
                 if (!string.IsNullOrEmpty(gv_spInfo.sqlVersion))
                 {
-                    lbl_sql1.Text = stringWidthCalculator(":   " + gv_spInfo.sqlVersion, lbl_sql1.Font, lbl_sql1.Width - 10);
+                    lbl_SQLVersion.Text = stringWidthCalculator(":   " + gv_spInfo.sqlVersion, lbl_SQLVersion.Font, lbl_SQLVersion.Width - 10);
                 }
                 else
                 {
-                    lbl_sql1.Text = ":   NA";
+                    lbl_SQLVersion.Text = ":   NA";
                 }
-                if (String.Compare(lbl_sql1.Text, ":   " + gv_spInfo.sqlVersion, true) != 0)
+                if (String.Compare(lbl_SQLVersion.Text, ":   " + gv_spInfo.sqlVersion, true) != 0)
                 {
-                    ShowToolTip.SetToolTip(lbl_sql1, gv_spInfo.sqlVersion);
+                    ShowToolTip.SetToolTip(lbl_SQLVersion, gv_spInfo.sqlVersion);
                 }
                 else
                 {
-                    ShowToolTip.SetToolTip(lbl_sql1, "");
+                    ShowToolTip.SetToolTip(lbl_SQLVersion, "");
                 }
                 #endregion
 
                 #region SharePoint Backcolor panel - SQL External Details Panel
 
-                lbl_sql2.Text = ":   " + gv_spInfo.sqlBuffDet.bufferRatio;
+                lbl_BufferHitRatio.Text = ":   " + gv_spInfo.sqlBuffDet.bufferRatio;
 
-                lbl_sql3.Text = ":   " + gv_spInfo.sqlBuffDet.freePages;
+                lbl_FreePages.Text = ":   " + gv_spInfo.sqlBuffDet.freePages;
 
-                lbl_sql4.Text = ":   " + gv_spInfo.sqlBuffDet.pageRead;
+                lbl_PageReads.Text = ":   " + gv_spInfo.sqlBuffDet.pageRead;
 
-                lbl_sql5.Text = ":   " + gv_spInfo.sqlBuffDet.pagewrite;
+                lbl_PageWrites.Text = ":   " + gv_spInfo.sqlBuffDet.pagewrite;
 
-                lbl_sql6.Text = ":   " + gv_spInfo.sqlMemDet.sqlCacheMem;
+                lbl_SQLCacheMemory.Text = ":   " + gv_spInfo.sqlMemDet.sqlCacheMem;
 
-                lbl_dashboardText2.Text = ":   " + svcStatusToCompare;
+                lbl_SPServicesState.Text = ":   " + svcStatusToCompare;
 
-                lbl_dashboardText3.Text = ":   " + gv_spInfo.webCurrentConnection;
+                lbl_CurrentConnections.Text = ":   " + gv_spInfo.webCurrentConnection;
 
-                lbl_dashboardText4.Text = ":   " + gv_spInfo.webMaxConnection;
+                lbl_MaxConnections.Text = ":   " + gv_spInfo.webMaxConnection;
 
-                lbl_dashboardText5.Text = ":   " + gv_spInfo.iisState;
+                lbl_DashboardIISState.Text = ":   " + gv_spInfo.iisState;
 
                 if (!string.IsNullOrEmpty(gv_spInfo.aspRequestQueued))
                 {
-                    lbl_dashboardText6.Text = ":   " + gv_spInfo.aspRequestQueued;
+                    lbl_ASPRequestQueued.Text = ":   " + gv_spInfo.aspRequestQueued;
                 }
                 else
                 {
-                    lbl_dashboardText6.Text = ":   NA";
+                    lbl_ASPRequestQueued.Text = ":   NA";
                 }
                 if (!string.IsNullOrEmpty(gv_spInfo.aspRequestRejected))
                 {
-                    lbl_dashboardText7.Text = ":   " + gv_spInfo.aspRequestRejected;
+                    lbl_ASPRequestRejected.Text = ":   " + gv_spInfo.aspRequestRejected;
                 }
                 else
                 {
-                    lbl_dashboardText7.Text = ":   NA";
+                    lbl_ASPRequestRejected.Text = ":   NA";
                 }
-                lbl_dashboardText8.Text = ":   " + gv_spInfo.sqlState;
+                lbl_SQLState.Text = ":   " + gv_spInfo.sqlState;
 
                 #endregion
 

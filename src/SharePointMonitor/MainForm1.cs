@@ -98,18 +98,18 @@ namespace SharePointMonitor
         //Labels
         private Label RealChartHeaderLabel;
 
-        private Label SQLLabel1;
-        private Label SQLLabel2;
-        private Label SQLLabel3;
-        private Label SQLLabel4;
-        private Label SQLLabel5;
-        private Label SQLLabel6;
-        private Label lbl_sql1;
-        private Label lbl_sql2;
-        private Label lbl_sql3;
-        private Label lbl_sql4;
-        private Label lbl_sql5;
-        private Label lbl_sql6;
+        private Label SQLVersionLabel;
+        private Label BufferHitRatioLabel;
+        private Label FreePagesLabel;
+        private Label PageReadsLabel;
+        private Label PageWritesLabel;
+        private Label SQLCacheMemoryLabel;
+        private Label lbl_SQLVersion;
+        private Label lbl_BufferHitRatio;
+        private Label lbl_FreePages;
+        private Label lbl_PageReads;
+        private Label lbl_PageWrites;
+        private Label lbl_SQLCacheMemory;
         private Label MainHeaderLabel;
 
         //values
@@ -268,29 +268,29 @@ namespace SharePointMonitor
         private Panel CancelButtonPanel;
         private Label dashBoardHeaderLabel;
         private Label SPServiceStateLabel;
-        private Label SPMaxConLabel;
         private Label SPCurrentConLabel;
+        private Label SPMaxConLabel;
         private Label IISStatusLabel;
-        private Label IISParameterLabel1;
-        private Label IISParameterLabel2;
-        private Label lbl_dashboardText2;
-        private Label lbl_dashboardText3;
-        private Label lbl_dashboardText4;
-        private Label lbl_dashboardText5;
-        private Label lbl_dashboardText6;
-        private Label lbl_dashboardText7;
+        private Label ASPRequestQueuedLabel;
+        private Label ASPRequestRejectedLabel;
+        private Label lbl_SPServicesState;
+        private Label lbl_CurrentConnections;
+        private Label lbl_MaxConnections;
+        private Label lbl_DashboardIISState;
+        private Label lbl_ASPRequestQueued;
+        private Label lbl_ASPRequestRejected;
         private Label sqlStateLabel;
-        private Label lbl_dashboardText8;
+        private Label lbl_SQLState;
         private Label HostSpaceLabel;
         private Panel HostDetailButton;
         private Label HostDetailLabel;
         private Panel SPDetailButton;
         private Label SPDetailLabel;
-        private Label lbl_sql2_Unit;
-        private Label lbl_sql3_Unit;
-        private Label lbl_sql4_Unit;
-        private Label lbl_sql5_Unit;
-        private Label lbl_sql6_Unit;
+        private Label lbl_BufferHitRatio_Unit;
+        private Label lbl_FreePages_Unit;
+        private Label lbl_PageReads_Unit;
+        private Label lbl_PageWrites_Unit;
+        private Label lbl_SQLCacheMemory_Unit;
 
         /// <summary>
         /// These are static like the flags above, so a second form instance would read and

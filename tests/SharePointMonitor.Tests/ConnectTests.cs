@@ -41,8 +41,8 @@ namespace SharePointMonitor.Tests
                 Assert.Equal("Memory Usage - 75 %", Ui.Text(form, "MemoryGraphUsageLabel"));
                 Assert.Equal(":   Microsoft SharePoint Server 2010", Ui.Text(form, "lbl_SPVersionName"));
                 Assert.Equal(":   14.0.4763.1000", Ui.Text(form, "lbl_SPVersionNumber"));
-                Assert.Equal(":   Microsoft SQL Server 2008", Ui.Text(form, "lbl_sql1"));
-                Assert.Equal(":   95", Ui.Text(form, "lbl_sql2"));
+                Assert.Equal(":   Microsoft SQL Server 2008", Ui.Text(form, "lbl_SQLVersion"));
+                Assert.Equal(":   95", Ui.Text(form, "lbl_BufferHitRatio"));
                 Assert.Equal(":   Running", Ui.Text(form, "lbl_SPSSearch"));
                 Assert.Equal(":   Stopped", Ui.Text(form, "lbl_SPSTimer"));
                 Assert.Equal(":   Stopped", Ui.Text(form, "lbl_SPStatus"));
@@ -110,8 +110,8 @@ namespace SharePointMonitor.Tests
             try
             {
                 Assert.Equal("Connection Success : spfarm02", Ui.Text(form, "StatusLabel"));
-                Assert.Equal(":   Not Installed", Ui.Text(form, "lbl_sql1"));
-                Assert.Equal(":   NA", Ui.Text(form, "lbl_sql3"));
+                Assert.Equal(":   Not Installed", Ui.Text(form, "lbl_SQLVersion"));
+                Assert.Equal(":   NA", Ui.Text(form, "lbl_FreePages"));
                 Assert.Equal(":   NA", Ui.Text(form, "lbl_IISState"));
                 Assert.Equal(":   Microsoft SharePoint Server 2010", Ui.Text(form, "lbl_SPVersionName"));
                 Assert.Equal(":   Stopped", Ui.Text(form, "lbl_SPSSearch"));

@@ -136,7 +136,7 @@ public class SPSiteInfo
 
 }
 
-//~~~~~~~~~~~~~~DELEGATE FUNCTION TEMPLATE~~~~~~~~~~~~~~~~~~~~~~~
+//~~~~~~~~~~~~~~CLASS FOR QUERY INFO~~~~~~~~~~~~~~~~~~~~~~~
 
 public class Query
 {

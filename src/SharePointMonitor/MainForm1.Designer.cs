@@ -16,7 +16,7 @@ namespace SharePointMonitor
 	public partial class MainForm1 : System.Windows.Forms.Form
 	{
 
-		#region went to designer
+		#region Windows Form Designer generated code
 		/// <summary>
 		/// Builds every control; layout stays suspended until all children are added, and all three
 		/// timers start enabled.

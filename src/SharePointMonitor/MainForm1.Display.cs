@@ -16,14 +16,8 @@ using System.ServiceProcess;
 using System.Drawing.Text;
 using SharePointMonitor.Properties;
 
-//The above packages used in the application
-
-
 namespace SharePointMonitor
 {
-    #region Class1:MainForm1
-
-    //This is the Main and Entry/Start place of the Application
     public partial class MainForm1 : Form
     {
         //Function to calculate the ResponseTime of the site
@@ -272,7 +266,7 @@ namespace SharePointMonitor
                         lbl_TotalDisk.Text = ":   " + totalDiskSpace.ToString() + "  GB";
                         lbl_FreeDisk.Text = ":   " + freeDiskSpace.ToString() + "  GB";
                     }
-                    catch (NullReferenceException ex)
+                    catch (NullReferenceException)
                     {
                     }
                 }
@@ -533,14 +527,10 @@ namespace SharePointMonitor
                     DirectoryListTable.ResumeLayout(true);
                     DirectoryListTable.Show();
                 }
-                catch (Exception exceptionCntrlRefresh)
+                catch (Exception)
                 {
                     customMessageBox("Error in Creating Table");
                 }
-
-                #region SharePoint Backcolor panel - SQL Memory Details Panel
-
-                #endregion
 
 
                 #endregion
@@ -679,10 +669,6 @@ namespace SharePointMonitor
                 return TempStr;
             }
         }
-
-        #region Status Update functions
-
-        #endregion
 
         // Function to Kill the Threads on Click of  Close Button  
         void ClosePicBox_Click(object sender, EventArgs e)
@@ -964,7 +950,7 @@ namespace SharePointMonitor
                     RefreshThread.Start();
                 }
             }
-            catch (Exception efffd)
+            catch (Exception)
             {
                 ConnectLabel.Enabled = true;
                 refreshPicBox.Enabled = true;
@@ -983,7 +969,7 @@ namespace SharePointMonitor
 
         void ConnectLabel_MouseEnter(object sender, EventArgs e)
         {
-            ConnectLabel.BackColor = (Color.FromArgb(122, 171, 203));
+            ConnectLabel.BackColor = Color.FromArgb(122, 171, 203);
             ConnectLabel.BackColor = Color.Transparent;
             SetStatePaint(ConnectButtonPanel, mouseMoveHOver_Paint);
         }
@@ -991,7 +977,7 @@ namespace SharePointMonitor
         void ConnectLabel_MouseLeave(object sender, EventArgs e)
         {
 
-            ConnectLabel.BackColor = (Color.FromArgb(122, 171, 203));
+            ConnectLabel.BackColor = Color.FromArgb(122, 171, 203);
             ConnectLabel.BackColor = Color.Transparent;
             SetStatePaint(ConnectButtonPanel, mouseLeave_Paint);
         }
@@ -1004,12 +990,11 @@ namespace SharePointMonitor
 
         void CancelLabel_MouseEnter(object sender, EventArgs e)
         {
-            CancelLabel.BackColor = (Color.FromArgb(122, 171, 203));
+            CancelLabel.BackColor = Color.FromArgb(122, 171, 203);
             CancelLabel.BackColor = Color.Transparent;
             SetStatePaint(CancelButtonPanel, mouseMoveHOver_Paint);
         }
         #endregion
 
     }
-    #endregion MainForm1
 }

@@ -181,7 +181,6 @@ namespace SharePointMonitor
             GraphicsPath borderGrph = DrawcurvedRectangle(MainHeaderPanel.ClientRectangle, 5, false);
             Region csPathRegion = new Region(borderGrph);
 
-            Brush myBrush = new SolidBrush(Color.FromArgb(126, 195, 226));
             LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, MainHeaderPanel.Height), Color.FromArgb(54, 104, 137), Color.FromArgb(75, 140, 184));
             e.Graphics.FillPath(linBrush, myGrph);
             e.Graphics.DrawPath(new Pen(Color.FromArgb(19, 62, 89)), myGrph);
@@ -538,7 +537,6 @@ namespace SharePointMonitor
             GraphicsPath borderGrph = DrawcurvedRectangle(sysDetailsPanel.ClientRectangle, 5, true);
             Region csPathRegion = new Region(borderGrph);
 
-            Brush myBrush = new SolidBrush(Color.FromArgb(126, 195, 226));
             System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, sysDetailsPanel.Height), Color.FromArgb(240, 234, 234), Color.White);
             e.Graphics.FillPath(linBrush, myGrph);
             e.Graphics.DrawPath(new Pen(Color.LightGray), myGrph);
@@ -553,7 +551,6 @@ namespace SharePointMonitor
             GraphicsPath borderGrph = DrawcurvedRectangle(DashBoardDetailsPanel.ClientRectangle, 5, true);
             Region csPathRegion = new Region(borderGrph);
 
-            Brush myBrush = new SolidBrush(Color.FromArgb(126, 195, 226));
             System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, DashBoardDetailsPanel.Height), Color.FromArgb(240, 234, 234), Color.White);
             e.Graphics.FillPath(linBrush, myGrph);
             e.Graphics.DrawPath(new Pen(Color.LightGray), myGrph);
@@ -567,7 +564,6 @@ namespace SharePointMonitor
             GraphicsPath borderGrph = DrawcurvedRectangle(SQLDetailsPanel.ClientRectangle, 5, true);
             Region csPathRegion = new Region(borderGrph);
 
-            Brush myBrush = new SolidBrush(Color.FromArgb(126, 195, 226));
             System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, SQLDetailsPanel.Height), Color.FromArgb(240, 234, 234), Color.White);
             e.Graphics.FillPath(linBrush, myGrph);
             e.Graphics.DrawPath(new Pen(Color.LightGray), myGrph);
@@ -581,7 +577,6 @@ namespace SharePointMonitor
             GraphicsPath borderGrph = DrawcurvedRectangle(SharePointPanel.ClientRectangle, 5, true);
             Region csPathRegion = new Region(borderGrph);
 
-            Brush myBrush = new SolidBrush(Color.FromArgb(126, 195, 226));
             System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, SharePointPanel.Height), Color.FromArgb(240, 234, 234), Color.White);
             e.Graphics.FillPath(linBrush, myGrph);
             e.Graphics.DrawPath(new Pen(Color.LightGray), myGrph);
@@ -595,7 +590,6 @@ namespace SharePointMonitor
             GraphicsPath borderGrph = DrawcurvedRectangle(IISDetailsPanel.ClientRectangle, 5, true);
             Region csPathRegion = new Region(borderGrph);
 
-            Brush myBrush = new SolidBrush(Color.FromArgb(126, 195, 226));
             System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, IISDetailsPanel.Height), Color.FromArgb(240, 234, 234), Color.White);
             e.Graphics.FillPath(linBrush, myGrph);
             e.Graphics.DrawPath(new Pen(Color.LightGray), myGrph);
@@ -609,7 +603,6 @@ namespace SharePointMonitor
             GraphicsPath borderGrph = DrawcurvedRectangle(DirectoryBackListPanel.ClientRectangle, 5, true);
             Region csPathRegion = new Region(borderGrph);
 
-            Brush myBrush = new SolidBrush(Color.FromArgb(126, 195, 226));
             System.Drawing.Drawing2D.LinearGradientBrush linBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 0), new Point(0, DirectoryBackListPanel.Height), Color.FromArgb(240, 234, 234), Color.White);
             e.Graphics.FillPath(linBrush, myGrph);
             e.Graphics.DrawPath(new Pen(Color.LightGray), myGrph);

@@ -33,8 +33,6 @@ namespace SharePointMonitor
 
             Region OuterRegion = new Region(OuterrectGFX);
 
-            Brush ItemBrush = new SolidBrush(Color.FromArgb(126, 195, 226));
-
             LinearGradientBrush InnerBackBrush = new LinearGradientBrush(new Point(0, 0), new Point(0, this.IISGraphPanel.Height), Color.FromArgb(170, 219, 238), Color.FromArgb(251, 252, 254));
 
             //Draw the back round
@@ -150,7 +148,7 @@ namespace SharePointMonitor
                 try
                 {
                     ArrayList qResult = ExecuteQuery(s, sq.queryStr, sq.searchObj);
-                    int x = sq.postDetails(qResult, gv_spInfo); //Updates the gv_spinfo structure
+                    sq.postDetails(qResult, gv_spInfo); //Updates the gv_spinfo structure
                 }
                 catch (Exception)
                 {
@@ -376,7 +374,7 @@ namespace SharePointMonitor
                 foreach (Query sq in qIISList)
                 {
                     ArrayList qResult = ExecuteQuery(iisScope, sq.queryStr, sq.searchObj);
-                    int x = sq.postDetails(qResult, gv_spInfo); //Updates the gv_spinfo structure
+                    sq.postDetails(qResult, gv_spInfo); //Updates the gv_spinfo structure
                 }
             }
             else
@@ -393,7 +391,7 @@ namespace SharePointMonitor
 
 
                 // Both directory fields share this one list, which holds a single "NA" entry.
-                ArrayList tempArrList = new ArrayList(); ;
+                ArrayList tempArrList = new ArrayList();
                 tempArrList.Add("NA");
                 gv_spInfo.iisWebDirectory = tempArrList;
                 gv_spInfo.iisWebVirtualDir = tempArrList;
@@ -563,7 +561,6 @@ namespace SharePointMonitor
             // Interval apart. The loop always adds at least one point.
             do
             {
-                double lastDataTime = nextDataTime.Ticks / 10000000.0 * 4;
                 double responseTime = gv_spInfo.iisResponseTime;
                 shiftData(dataSeriesA, responseTime);
                 shiftDateData(timeStamps, nextDataTime);
@@ -699,14 +696,14 @@ namespace SharePointMonitor
         private void drawRealTimeChart(WinChartViewer viewer)
         {
             // Create an XYChart object the size of the chart viewer
-            XYChart c = new XYChart(RealTimeChartViewer.Width, RealTimeChartViewer.Height, (int)Color.Red.ToArgb());
+            XYChart c = new XYChart(RealTimeChartViewer.Width, RealTimeChartViewer.Height, Color.Red.ToArgb());
 
             // Set the gradient background and the plot area. Turn on both horizontal
             // and vertical grid lines with light grey color.
             c.setBackground(c.gradientColor(0, -30, 0, c.getHeight(), 0xaadbee, 0xfbfcfe));
             // The plot area scales with menuBarPanel.Height relative to 30 px. A height of 30
             // gives 220 × 60, and 45 gives 330 × 90.
-            c.setPlotArea(70, 10, Convert.ToInt32(220 * (menuBarPanel.Height / 30.0)), Convert.ToInt32(60 * (menuBarPanel.Height / 30.0)), (int)Color.Red.ToArgb(), -1, -1, 0xcccccc, 0xcccccc);
+            c.setPlotArea(70, 10, Convert.ToInt32(220 * (menuBarPanel.Height / 30.0)), Convert.ToInt32(60 * (menuBarPanel.Height / 30.0)), Color.Red.ToArgb(), -1, -1, 0xcccccc, 0xcccccc);
             c.setClipping();
             c.yAxis().setTitle("Response Time", "Arial Bold", 7);
 
@@ -752,7 +749,7 @@ namespace SharePointMonitor
         {
 
             // Create an AngularMeter object the size of the chart viewer with a gradient background
-            AngularMeter m = new AngularMeter(chartViewer.Width, chartViewer.Height, (int)Color.Red.ToArgb());
+            AngularMeter m = new AngularMeter(chartViewer.Width, chartViewer.Height, Color.Red.ToArgb());
             m.setBackground(m.gradientColor(0, -3, 0, m.getHeight() + 6, 0xa7daed, 0xfbfcfe));
             int meterLabelSize;
             int tempChartWidth = chartViewer.Width - 4;
@@ -774,7 +771,7 @@ namespace SharePointMonitor
 
             // The dial radius is a fifth of the smaller side less 4. A 150 × 120 viewer gives 116
             // / 5 = 23.
-            meterLabelSize = (int)(tempChartWidth / 5);
+            meterLabelSize = tempChartWidth / 5;
 
             m.setLabelStyle("Arial ", 7, 0x504D4D, 30);
             m.setMeter(Xlabel - 1, Ylabel + 1, meterLabelSize, -135, 135);
@@ -898,7 +895,7 @@ namespace SharePointMonitor
             }
             // The color order follows the data order: used first, then free.
             c.setColors2(Chart.DataColor, pieColors);
-            c.setLabelStyle("Arial", 7, (int)Color.Black.ToArgb());
+            c.setLabelStyle("Arial", 7, Color.Black.ToArgb());
             c.setData(data, labels);
             // Output the chart
             DiskChartViewer.Image = c.makeImage();

@@ -224,7 +224,7 @@ namespace SharePointMonitor
         private LinkLabel feedbackLinkLabel;
         private LinkLabel supportLinkLabel;
 
-        //temp
+        //E-mail settings
         public string smtpServerName;
         /// <summary>
         /// These settings are null until set. The port is held as text, so it must be parsed to an

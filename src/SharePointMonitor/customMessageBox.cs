@@ -101,7 +101,7 @@ namespace SharePointMonitor
         /// <returns></returns>
         private static double DegreeToRadian(int degree)
         {
-            return ((((float)degree / (float)180) * Math.PI));
+            return (degree / 180f) * Math.PI;
         }
 
         #endregion
@@ -121,8 +121,8 @@ namespace SharePointMonitor
             // Inset and radius scale with the header height against its designed 30 px. At 30 px
             // the inset is 3 and the radius is 5, so a 440x140 dialog gives the rectangle
             // (1,1,437,137). The inner rounding makes the radius step in multiples of 5.
-            Rectangle Rect = new Rectangle(1, 1, this.Width - (Convert.ToInt32(3 * ((double)messageHeaderPanel.Height / (double)30))), this.Height - (Convert.ToInt32(3*((double)messageHeaderPanel.Height/(double)30))));
-            GraphicsPath path = DrawcurvedRectangle(Rect, (Convert.ToInt32(5 * (Convert.ToInt32((double)messageHeaderPanel.Height/(double)30)))), true);
+            Rectangle Rect = new Rectangle(1, 1, this.Width - (Convert.ToInt32(3 * (messageHeaderPanel.Height / 30.0))), this.Height - (Convert.ToInt32(3*(messageHeaderPanel.Height/30.0))));
+            GraphicsPath path = DrawcurvedRectangle(Rect, (Convert.ToInt32(5 * (Convert.ToInt32(messageHeaderPanel.Height/30.0)))), true);
             GraphicsPath path1 = DrawcurvedRectangle(this.ClientRectangle, 5, true);
             // The region is built from the full client area with a fixed radius of 5, not the
             // scaled one. It only cuts off the corners.
@@ -183,8 +183,8 @@ namespace SharePointMonitor
 
            // The path bottom lands at y = 31, below the 30 px panel. No border line shows between
            // the header and the body.
-           Rectangle Rect = new Rectangle(1,2,messageHeaderPanel.Width-(Convert.ToInt32(3*((double)messageHeaderPanel.Height/(double)30))),messageHeaderPanel.Height);
-             GraphicsPath path = DrawcurvedRectangle(Rect, (Convert.ToInt32(5 * (Convert.ToInt32((double)messageHeaderPanel.Height/(double)30)))), false);
+           Rectangle Rect = new Rectangle(1,2,messageHeaderPanel.Width-(Convert.ToInt32(3*(messageHeaderPanel.Height/30.0))),messageHeaderPanel.Height);
+             GraphicsPath path = DrawcurvedRectangle(Rect, (Convert.ToInt32(5 * (Convert.ToInt32(messageHeaderPanel.Height/30.0)))), false);
             GraphicsPath path1 = DrawcurvedRectangle(messageHeaderPanel.ClientRectangle, 5, false);
             Region r = new Region(path1);
             System.Drawing.Brush fillBrush;

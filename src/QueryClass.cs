@@ -138,7 +138,6 @@ public class QueryClass {
 				}
 			}
 		}
-		spInfo.iisWebDirectory=new ArrayList();
 		spInfo.iisWebDirectory=iisListDir;
 		return 1;
 		
@@ -538,7 +537,7 @@ public class QueryClass {
 			values = lstVal[0].Split('/');
 			for(int i=0;i<values.Length;i++){
 				if(values[i].StartsWith("ASP")){
-					spInfo.ASPNetVersion =values[i].ToString();
+					spInfo.ASPNetVersion =values[i];
 				}
 			}
 			break;

@@ -486,25 +486,25 @@ namespace SharePointMonitor
                             DirectoryListTable.Size = new Size(260, DirectoryListTable.Height);
 
                             //create a label with the directory name
-                            Label DirName1 = new Label();
-                            DirName1.ForeColor = Color.Black;
-                            DirName1.Dock = DockStyle.Fill;
-                            DirName1.Size = new Size(260, 19);
-                            DirName1.TextAlign = ContentAlignment.MiddleLeft;
+                            Label dirLabel = new Label();
+                            dirLabel.ForeColor = Color.Black;
+                            dirLabel.Dock = DockStyle.Fill;
+                            dirLabel.Size = new Size(260, 19);
+                            dirLabel.TextAlign = ContentAlignment.MiddleLeft;
 
 
                             //Putting the Directory names into the label
-                            DirName1.Text = stringWidthCalculator(" " + SingleDir, DirName1.Font, DirName1.Width - 10);
-                            if (String.Compare(DirName1.Text, " " + SingleDir, true) != 0)
+                            dirLabel.Text = stringWidthCalculator(" " + SingleDir, dirLabel.Font, dirLabel.Width - 10);
+                            if (String.Compare(dirLabel.Text, " " + SingleDir, true) != 0)
                             {
-                                ShowToolTip.SetToolTip(DirName1, SingleDir);
+                                ShowToolTip.SetToolTip(dirLabel, SingleDir);
                             }
                             else
                             {
-                                ShowToolTip.SetToolTip(DirName1, "");
+                                ShowToolTip.SetToolTip(dirLabel, "");
                             }
 
-                            DirectoryListTable.Controls.Add(DirName1, 0, x);
+                            DirectoryListTable.Controls.Add(dirLabel, 0, x);
                             x++;
                         }
                     }
@@ -513,13 +513,13 @@ namespace SharePointMonitor
                         DirectoryListTable.Height += 25;
                         DirectoryListTable.Size = new Size(260, DirectoryListTable.Height);
 
-                        Label DirName1 = new Label();
-                        DirName1.ForeColor = Color.Black;
-                        DirName1.Size = new Size(260, 25);
-                        DirName1.Dock = DockStyle.Fill;
-                        DirName1.TextAlign = ContentAlignment.MiddleLeft;
-                        DirName1.Text = " Not Available";
-                        DirectoryListTable.Controls.Add(DirName1, 0, x);
+                        Label dirLabel = new Label();
+                        dirLabel.ForeColor = Color.Black;
+                        dirLabel.Size = new Size(260, 25);
+                        dirLabel.Dock = DockStyle.Fill;
+                        dirLabel.TextAlign = ContentAlignment.MiddleLeft;
+                        dirLabel.Text = " Not Available";
+                        DirectoryListTable.Controls.Add(dirLabel, 0, x);
                     }
 
                     //code to refresh UI, Repaints table alone
